@@ -1,0 +1,10 @@
+namespace Planner.Domain.Enums
+{
+    /// <summary>
+    /// Single member, 0 is also the default.
+    /// </summary>
+    public enum TaskOrderRevisionLogsSortByEnum
+    {
+        RevisionLogTime = 0
+    }
+}

@@ -1,0 +1,6 @@
+namespace Planner.Domain.MessageQueue.MessageTypes;
+
+public interface IResourceEntry
+{
+    Guid ResourceId { get; set; }
+}

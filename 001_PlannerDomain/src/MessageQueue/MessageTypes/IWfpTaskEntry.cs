@@ -1,0 +1,6 @@
+namespace Planner.Domain.MessageQueue.MessageTypes;
+
+public interface IWfpTaskEntry
+{
+    Guid TaskId { get; set; }
+}

@@ -1,0 +1,11 @@
+using System;
+
+namespace Planner.Domain.Queries.Person.Results;
+
+/// <summary>
+/// Adds no members; it exists as a separate result type over the PersonDetails shape.
+/// </summary>
+[Serializable]
+public class PersonKombitDetailsQueryResult : PersonDetails
+{
+}

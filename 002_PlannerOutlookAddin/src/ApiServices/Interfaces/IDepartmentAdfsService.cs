@@ -1,0 +1,9 @@
+using System.Threading.Tasks;
+
+namespace Planner.OutlookAddin.ApiServices.Interfaces
+{
+    public interface IDepartmentAdfsService
+    {
+        Task<string> GetAdfsAuthenticationUrlAsync(string emailSuffix);
+    }
+}

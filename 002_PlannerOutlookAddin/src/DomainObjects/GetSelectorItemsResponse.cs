@@ -1,0 +1,7 @@
+namespace Planner.OutlookAddin.DomainObjects
+{
+    public class GetSelectorItemsResponse<TValue> where TValue : struct
+    {
+        public SelectorItem<TValue>[] Items { get; set; }
+    }
+}
