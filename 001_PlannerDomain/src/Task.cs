@@ -13,7 +13,6 @@ using Planner.Domain.Constants;
 using Planner.Domain.Enums;
 using Planner.Domain.Enums.OnlineBooking;
 using Planner.Domain.ValueTypes;
-using Planner.Domain.ValueTypes.Collections;
 
 namespace Planner.Domain
 {

@@ -6,7 +6,7 @@ namespace Planner.Domain.Auth
 {
     using System;
     using System.Threading;
-    using Enums;
+    using Planner.Domain.Enums;
 
     public abstract class BaseUserContextProvider : IUserContextProvider
     {

@@ -74,7 +74,7 @@ namespace Planner.Domain.Converters
         {
             if (zipCityId.HasValue && !string.IsNullOrEmpty(street))
             {
-                Edora.General.AddressSplitter.SplitAddress(street, out var streetName, out var buildingIdentifier, out var floorIdentifier, out var suiteIdentifier);
+                Norvira.General.AddressSplitter.SplitAddress(street, out var streetName, out var buildingIdentifier, out var floorIdentifier, out var suiteIdentifier);
                 return new Planner.Domain.Address()
                 {
                     StreetName = streetName,

@@ -49,7 +49,7 @@ namespace Planner.Domain.FollowUp
 		/// <summary>
 		/// A common meeting is recognised only by its task form id matching the shared constant.
 		/// </summary>
-		public bool IsCommonMeeting => TaskFormId == TaskForm.CommonTaskFormId;
+		public bool IsCommonMeeting => TaskFormId == Constants.TaskForm.CommonTaskFormId;
 		public bool IsOwnedByNorvira { get; set; }
 		public string StatusLocalizationKey { get; set; }
 		public Guid? TaskOrderId { get; set; }

@@ -30,21 +30,21 @@ namespace Planner.Domain.MergeFields
 
         public string ExampleValue { get; }
 
-        public MergeField(string name, string description, MergeFieldGroupEnum mergeFieldGroupEnum, Func<TSource, string> func, string exampleValue, CommunicationShipmentTypeEnum[] disallowedShipmentTypes)
+        public MergeField(string name, string description, MergeFieldGroupEnum mergeFieldGroupEnum, Func<TSource, string> func, string ExampleValue, CommunicationShipmentTypeEnum[] disallowedShipmentTypes)
         {
             Name = name;
             Description = description;
             MergeFieldGroup = mergeFieldGroupEnum;
             Func = func;
-            ExampleValue = exampleValue;
+            this.ExampleValue = ExampleValue;
             DisallowedShipmentTypes = disallowedShipmentTypes;
         }
 
         /// <summary>
         /// Overloads without a blocked list pass an empty array, so no shipment type is blocked.
         /// </summary>
-        public MergeField(string name, string description, MergeFieldGroupEnum mergeFieldGroupEnum, Func<TSource, string> func, string exampleValue)
-            : this(name, description, mergeFieldGroupEnum, func, exampleValue, new CommunicationShipmentTypeEnum[0])
+        public MergeField(string name, string description, MergeFieldGroupEnum mergeFieldGroupEnum, Func<TSource, string> func, string ExampleValue)
+            : this(name, description, mergeFieldGroupEnum, func, ExampleValue, new CommunicationShipmentTypeEnum[0])
         {
         }
 

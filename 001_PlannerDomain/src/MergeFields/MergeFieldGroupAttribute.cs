@@ -6,7 +6,7 @@ namespace Planner.Domain.MergeFields
     /// <summary>
     /// Holds the display name for a group of merge fields.
     /// </summary>
-    public class MergeFieldGroupAttribute : Attribute
+    public class MergeFieldGroupAttribute : System.Attribute
     {
         public string Name { get; }
 
@@ -19,7 +19,7 @@ namespace Planner.Domain.MergeFields
     /// <summary>
     /// Records which module owns a group of merge fields.
     /// </summary>
-    public class MergeFieldGroupWfpModuleAttribute : Attribute
+    public class MergeFieldGroupWfpModuleAttribute : System.Attribute
     {
         public WfpModuleEnum WfpModule { get; }
 

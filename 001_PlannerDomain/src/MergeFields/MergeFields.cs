@@ -103,8 +103,8 @@ public static class MergeFields
             MergeFieldGroupEnum.CitizenFields,
             data => data.CivilRegistrationIdentifierQRCode,
             "<img src='data:image/png;base64,iVBORw0KGgoAAAANSUhEUgAAAAEAAAABCAYAAAAfFcSJAAAADUlEQVR42mNk+M9QDwADhgGAWjR9awAAAABJRU5ErkJggg==' alt='QR Code'/>",
-            CommunicationShipmentTypeEnum.Sms,
-            CommunicationShipmentTypeEnum.Letter
+            new[] { CommunicationShipmentTypeEnum.Sms,
+            CommunicationShipmentTypeEnum.Letter }
         );
 
     public static readonly MergeField<PersonMergeDto> PersonIdentifierMergeField =
@@ -124,8 +124,8 @@ public static class MergeFields
             MergeFieldGroupEnum.CitizenFields,
             data => data.CivilRegistrationIdentifer,
             "010180-1234",
-            CommunicationShipmentTypeEnum.Email,
-            CommunicationShipmentTypeEnum.Sms
+            new[] { CommunicationShipmentTypeEnum.Email,
+            CommunicationShipmentTypeEnum.Sms }
             );
 
     /// <summary>
@@ -734,7 +734,7 @@ public static class MergeFields
         MergeFieldGroupEnum.PartyTypeFields,
             data => data.CivilRegistrationIdentifer,
         "150590-1234",
-        CommunicationShipmentTypeEnum.Email, CommunicationShipmentTypeEnum.Sms);
+        new[] { CommunicationShipmentTypeEnum.Email, CommunicationShipmentTypeEnum.Sms });
 
     public static readonly MergeField<PartyTypeMergeDto> PartyIsParticipating = new("{PartyType}_Mødedeltager","Ja/Nej om part er mødedeltager",
         MergeFieldGroupEnum.PartyTypeFields,
@@ -847,7 +847,7 @@ public static class MergeFields
             MergeFieldGroupEnum.Applicant,
             data => data.Cpr,
             "200175-5678",
-            CommunicationShipmentTypeEnum.Email, CommunicationShipmentTypeEnum.Sms);
+            new[] { CommunicationShipmentTypeEnum.Email, CommunicationShipmentTypeEnum.Sms });
 
     public static readonly MergeField<ApplicantMergeDto> ApplicantPersonIdentifier = new MergeField<ApplicantMergeDto>(
             "AnsøgerPart_PersonIdentifier",

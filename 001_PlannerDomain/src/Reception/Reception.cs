@@ -24,7 +24,7 @@ namespace Planner.Domain.Reception
 		public bool PrintEnabled { get; set; }
 		public ReceiptTypeEnum ReceiptType { get; set; }
 
-		public bool DoesHaveNumberEnabled => ReceiptType == ReceiptTypeEnum.Nummer 
+		public bool DoesHaveNumberEnabled => ReceiptType == ReceiptTypeEnum.Nummerrulle 
 		                                     || ReceiptType == ReceiptTypeEnum.Begge;
 
 		public bool HideTaskGroupDuration { get; set; }

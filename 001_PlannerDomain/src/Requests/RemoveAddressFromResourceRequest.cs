@@ -1,5 +1,3 @@
-using Planner.Domain.DTO.Address;
-using Planner.Domain.Requests.Mail;
 using System;
 
 namespace Planner.Domain.Requests

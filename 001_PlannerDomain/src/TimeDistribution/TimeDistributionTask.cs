@@ -23,8 +23,8 @@ public class TimeDistributionTask
     public DateTime StartTime { get; set; }
     public DateTime EndTime { get; set; }
     public TimeSpan ReportingTime { get; set; }
-    public bool IsAbsentTask => TaskTypeId == TaskType.ExternalTaskTypeID;
-    public bool IsOutlookTask => TaskTypeId == TaskType.AbsentTaskTypeId;
+    public bool IsAbsentTask => TaskTypeId == TaskType.AbsentTaskTypeId;
+    public bool IsOutlookTask => TaskTypeId == TaskType.ExternalTaskTypeID;
     /// <summary>
     /// Resources assigned to the task; empty when none are linked.
     /// </summary>

@@ -1,5 +1,5 @@
 using Edora.Certificates;
-using Edora.General;
+using Norvira.General;
 using System;
 using System.Security.Cryptography.X509Certificates;
 using System.Runtime.Serialization.Json;

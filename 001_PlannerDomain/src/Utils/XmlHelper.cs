@@ -12,7 +12,7 @@ namespace Planner.Domain.Utils
         {
             // Encoding to Base64 and decoding again returns the same bytes, so the result equals
             // the UTF-8 bytes of MergeXmlWord, with no byte order mark.
-            return Convert.FromBase64String(Convert.ToBase64String(UTF8.GetBytes((EventInstanceMergeXml.MergeXmlWord))));
+            return System.Convert.FromBase64String(System.Convert.ToBase64String(UTF8.GetBytes((EventInstanceMergeXml.MergeXmlWord))));
         
         }
     }

@@ -1,4 +1,4 @@
-using Edora.General;
+using Norvira.General;
 using System;
 using System.Collections.Generic;
 

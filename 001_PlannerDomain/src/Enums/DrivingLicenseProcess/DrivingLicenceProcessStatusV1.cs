@@ -11,6 +11,11 @@ namespace Planner.Domain.Enums.DrivingLicenseProcess
         ReadyForPractical,
         Completed,
         Cancelled,
-        Deleted
+        Deleted,
+        Passed,
+        NotPassed,
+        Late,
+        Blocked,
+        ProcessStopped
     }
 }

@@ -9,10 +9,10 @@ namespace Planner.Domain.ExternalBookingService.Mappers
     {
         public static AddressDetailsDto GetAddressDetailsDto(Address address)
         {
-            // ZipCity must not be null; a missing country or a blank country name is sent as null,
+            // ZipCity must not be null; a missing country or a blank country code is sent as null,
             // never as an empty string.
             return new AddressDetailsDto(address.StreetName, address.BuildingIdentifier, address.FloorIdentifier,
-                address.SuiteIdentifier, address.ZipCity.ZipCode, address.ZipCity.CityName, address.ZipCity.Country == null || string.IsNullOrWhiteSpace(address.ZipCity.Country.Name) ? null : address.ZipCity.Country.Name);
+                address.SuiteIdentifier, address.ZipCity.ZipCode, address.ZipCity.CityName, address.ZipCity.Country == null || string.IsNullOrWhiteSpace(address.ZipCity.Country.CountryCode) ? null : address.ZipCity.Country.CountryCode);
         }
     }
 }

@@ -3,7 +3,7 @@
  * pageIndex to Guard.IsNonNegative before storing them.
  */
 using System;
-using Edora.General;
+using Norvira.General;
 
 namespace Planner.Domain.Requests.Pagination
 {

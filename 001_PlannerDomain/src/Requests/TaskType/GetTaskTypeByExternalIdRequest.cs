@@ -3,7 +3,7 @@
  * ExternalSystem makes two requests with the same pair compare and hash alike.
  */
 using System;
-using Edora.General;
+using Norvira.General;
 using Planner.Domain.Enums;
 
 namespace Planner.Domain.Requests.TaskType

@@ -3,7 +3,7 @@
  * TaskTypeIncludeRequest to Guard.IsNotNull before storing it.
  */
 using System;
-using Edora.General;
+using Norvira.General;
 using Planner.Domain.Enums;
 
 namespace Planner.Domain.Requests.TaskType

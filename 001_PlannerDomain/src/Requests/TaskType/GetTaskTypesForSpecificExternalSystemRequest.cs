@@ -3,7 +3,7 @@
  * to Guard.IsNotEmpty, while the tenant id is stored without a check.
  */
 using System;
-using Edora.General;
+using Norvira.General;
 
 namespace Planner.Domain.Requests.TaskType
 {

@@ -1,5 +1,5 @@
 using System;
-using Edora.Validation;
+using Norvira.Validation;
 
 namespace Planner.Domain.Validation.Resource
 {

@@ -9,13 +9,13 @@ namespace Planner.Domain.Requests.BookingActions.CallUp
     [Serializable]
     public class CallUpWithoutPremergedRequest
     {
-        public Task Task { get; }
+        public Domain.Task Task { get; }
         public NotificationTypeEnum NotificationTypes { get; }
 
         /// <summary>
         /// With no argument, every notification type in the enum is used.
         /// </summary>
-        public CallUpWithoutPremergedRequest(Task task, NotificationTypeEnum notificationTypes = NotificationTypeEnum.All)
+        public CallUpWithoutPremergedRequest(Domain.Task task, NotificationTypeEnum notificationTypes = NotificationTypeEnum.All)
         {
             Task = task;
             NotificationTypes = notificationTypes;

@@ -1,0 +1,6 @@
+namespace Planner.Domain.Causalities
+{
+	public enum ReceptionStates
+	{
+	}
+}

@@ -1,0 +1,7 @@
+namespace Planner.Domain.DTO.External.CalendarSync
+{
+    [System.Serializable]
+    public class TaskOccurrenceExternalDto
+    {
+    }
+}

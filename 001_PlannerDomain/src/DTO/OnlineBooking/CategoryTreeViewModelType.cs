@@ -1,0 +1,6 @@
+namespace Planner.Domain.DTO.OnlineBooking
+{
+    public enum CategoryTreeViewModelType
+    {
+    }
+}

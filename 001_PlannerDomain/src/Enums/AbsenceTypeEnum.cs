@@ -1,0 +1,6 @@
+namespace Planner.Domain.Enums;
+
+public enum AbsenceTypeEnum
+{
+    FratagetRetTilSelvbook
+}

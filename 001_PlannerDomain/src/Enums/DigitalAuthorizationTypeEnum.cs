@@ -1,0 +1,5 @@
+namespace Planner.Domain.Enums;
+
+public enum DigitalAuthorizationTypeEnum
+{
+}

@@ -1,0 +1,11 @@
+namespace Planner.Domain.Enums;
+
+public enum ExternalBookingSyncStatusType
+{
+    Inserted,
+    Updated,
+    Deleted,
+    InsertError,
+    UpdateError,
+    DeleteError
+}

@@ -1,0 +1,7 @@
+namespace Planner.Domain.Enums;
+
+public enum PaymentGatewayEnum
+{
+    Adyen,
+    QuickPay
+}

@@ -1,0 +1,12 @@
+namespace Planner.Domain.Enums;
+
+public enum QuadazaTaskType
+{
+    JobSamtale,
+    InformationsMøde,
+    CVSamtale,
+    AndenSamtale,
+    InformationsMødeUdenMødepligt,
+    Raadighedssamtale,
+    JobsamtaleMedDeltagelseAfAKasse
+}

@@ -1,0 +1,5 @@
+namespace Planner.Domain.Payment;
+
+public enum AdyenTransferStatus
+{
+}

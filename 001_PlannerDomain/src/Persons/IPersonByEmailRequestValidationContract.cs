@@ -1,0 +1,6 @@
+namespace Planner.Domain.Persons
+{
+  public interface IPersonByEmailRequestValidationContract
+  {
+  }
+}

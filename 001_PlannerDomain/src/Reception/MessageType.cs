@@ -1,0 +1,6 @@
+namespace Planner.Domain.Reception
+{
+	public enum MessageType
+	{
+	}
+}

@@ -1,0 +1,6 @@
+namespace Planner.Domain.Requests.Administration.ColumnEnums
+{
+    public enum RelationTypeSortByColumn
+    {
+    }
+}

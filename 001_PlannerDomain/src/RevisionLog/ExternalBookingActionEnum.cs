@@ -1,0 +1,10 @@
+namespace Planner.Domain.RevisionLog
+{
+    public enum ExternalBookingActionEnum
+    {
+        Create,
+        Update,
+        Cancel,
+        RebookCommonMeeting
+    }
+}

@@ -1,0 +1,9 @@
+using System;
+
+namespace Planner.Domain
+{
+    [Serializable]
+    public class TaskPersonStatusLinkNonAttendanceReason
+    {
+    }
+}
