@@ -38,6 +38,11 @@ namespace Planner.Domain.DTO
         /// </summary>
         public Guid? VideoConferenceTypeId { get; set; }
         public string VideoConferenceLink { get; set; }
+        public bool InformCitizenViaLetter { get; set; }
+        public bool InformCitizenViaEmail { get; set; }
+        public bool InformCitizenViaSms { get; set; }
+        public bool InformCaseworkerViaEmail { get; set; }
+        public bool InformCaseworkerViaSms { get; set; }
         public string Number { get; set; }
         public string TaskTypeName { get; set; }
         /// <summary>

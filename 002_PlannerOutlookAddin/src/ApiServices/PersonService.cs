@@ -1,5 +1,5 @@
 using Planner.Domain.DTO.Person;
-using Planner.Domain.EdoraPlannerApi.Persons;
+using Planner.Domain.NorviraPlannerApi.Persons;
 using Planner.Domain.Requests;
 using Planner.OutlookAddin.Helpers.Interfaces;
 using System;

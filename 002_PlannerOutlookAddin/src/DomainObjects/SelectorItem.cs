@@ -1,4 +1,4 @@
-using Edora.General;
+using Norvira.General;
 
 namespace Planner.OutlookAddin.DomainObjects
 {

@@ -15,6 +15,8 @@ using Planner.OutlookAddin.Helpers;
 using Planner.OutlookAddin.Helpers.Interfaces;
 using Planner.OutlookAddin.Presenters.Interfaces;
 using Planner.OutlookAddin.Views.Interfaces;
+using Task = System.Threading.Tasks.Task;
+using TaskForm = Planner.Domain.Constants.TaskForm;
 
 namespace Planner.OutlookAddin.Presenters
 {

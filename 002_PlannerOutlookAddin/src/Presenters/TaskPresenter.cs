@@ -1,5 +1,5 @@
-using Edora.General;
-using Edora.Validation;
+using Norvira.General;
+using Norvira.Validation;
 using Planner.Domain;
 using Planner.Domain.Constants;
 using Planner.Domain.DTO;
@@ -19,7 +19,11 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Threading.Tasks;
 using System.Windows.Forms;
+using TaskConduct = Planner.Domain.Constants.TaskConduct;
+using TaskForm = Planner.Domain.Constants.TaskForm;
+using Task = System.Threading.Tasks.Task;
 using TaskStatus = Planner.Domain.Constants.TaskStatus;
+using VideoConferenceType = Planner.Domain.Constants.VideoConferenceType;
 
 namespace Planner.OutlookAddin.Presenters
 {

@@ -77,7 +77,7 @@ namespace Planner.OutlookAddin.UserControls
 
         /// <summary>
         /// Each Yes adds its own flag; for example, Yes for letter and for caseworker email gives
-        /// Letter | CaseworkerEmail, and all No gives None.
+        /// PersonByLetter | ResourcesByEmail, and all No gives None.
         /// </summary>
         public NotificationTypeEnum GetNotificationTypes()
         {
@@ -92,27 +92,27 @@ namespace Planner.OutlookAddin.UserControls
 
             if (ShouldInformCitizenByLetter)
             {
-                notificationTypes |= NotificationTypeEnum.Letter;
+                notificationTypes |= NotificationTypeEnum.PersonByLetter;
             }
 
             if (ShouldInformCitizenByEmail)
             {
-                notificationTypes |= NotificationTypeEnum.CitizenEmail;
+                notificationTypes |= NotificationTypeEnum.PersonByEmail;
             }
 
             if (ShouldInformCitizenByTextMessage)
             {
-                notificationTypes |= NotificationTypeEnum.CitizenSms;
+                notificationTypes |= NotificationTypeEnum.PersonBySms;
             }
 
             if (ShouldInformCaseworkerByEmail)
             {
-                notificationTypes |= NotificationTypeEnum.CaseworkerEmail;
+                notificationTypes |= NotificationTypeEnum.ResourcesByEmail;
             }
 
             if (ShouldInformCaseworkerByTextMessage)
             {
-                notificationTypes |= NotificationTypeEnum.CaseworkerSms;
+                notificationTypes |= NotificationTypeEnum.ResourcesBySms;
             }
 
             return notificationTypes;

@@ -1,0 +1,11 @@
+using Planner.Domain.DTO;
+using System.Collections.Generic;
+using System.Threading.Tasks;
+
+namespace Planner.OutlookAddin.ApiServices.Interfaces
+{
+    public interface IVideoConferenceTypeService
+    {
+        Task<List<VideoConferenceTypeDto>> GetVideoConferenceTypesAsync();
+    }
+}

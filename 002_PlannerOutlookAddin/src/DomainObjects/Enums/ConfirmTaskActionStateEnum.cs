@@ -1,0 +1,8 @@
+namespace Planner.OutlookAddin.DomainObjects.Enums
+{
+    public enum ConfirmTaskActionStateEnum
+    {
+        CancelTask,
+        UpdateTask
+    }
+}

@@ -1,0 +1,9 @@
+namespace Planner.OutlookAddin.DomainObjects.Enums
+{
+    public enum SearchTypeEnum
+    {
+        UsernameSearch,
+        PersonGroupSearch,
+        UserByEmail
+    }
+}

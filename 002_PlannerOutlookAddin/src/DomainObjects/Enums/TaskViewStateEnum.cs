@@ -1,0 +1,8 @@
+namespace Planner.OutlookAddin.DomainObjects.Enums
+{
+    public enum TaskViewStateEnum
+    {
+        CreateTask,
+        UpdateTask
+    }
+}

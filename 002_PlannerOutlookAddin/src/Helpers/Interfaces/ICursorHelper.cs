@@ -1,0 +1,9 @@
+namespace Planner.OutlookAddin.Helpers.Interfaces
+{
+    public interface ICursorHelper
+    {
+        void SetWaitingCursor();
+
+        void RemoveWaitingCursor();
+    }
+}

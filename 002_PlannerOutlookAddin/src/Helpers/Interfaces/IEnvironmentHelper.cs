@@ -1,0 +1,7 @@
+namespace Planner.OutlookAddin.Helpers.Interfaces
+{
+    public interface IEnvironmentHelper
+    {
+        EnvironmentOption GetSelectedOption();
+    }
+}

@@ -1,0 +1,9 @@
+using Planner.OutlookAddin.Exceptions;
+
+namespace Planner.OutlookAddin.Helpers.Interfaces
+{
+    public interface IErrorHelper
+    {
+        string GetErrorMessageForUnsuccessFulHttpRequest(UnsuccessfulHttpRequestException ex, string localizationKeyPrefix);
+    }
+}

@@ -1,0 +1,10 @@
+using System.Threading.Tasks;
+
+namespace Planner.OutlookAddin.Presenters.Interfaces
+{
+    public interface ICreateMeetingPresenter
+    {
+        void Initialize();
+        Task CivilRegistrationIdentifierEntered(string civilRegistrationIdentifier);
+    }
+}

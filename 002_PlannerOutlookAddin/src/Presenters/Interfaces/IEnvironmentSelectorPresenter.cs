@@ -1,0 +1,10 @@
+using System.Threading.Tasks;
+using System.Windows.Forms;
+
+namespace Planner.OutlookAddin.Presenters.Interfaces
+{
+    public interface IEnvironmentSelectorPresenter
+    {
+        Task<DialogResult> ShowDialog();
+    }
+}
