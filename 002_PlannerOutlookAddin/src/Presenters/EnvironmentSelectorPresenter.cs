@@ -35,11 +35,9 @@ namespace Planner.OutlookAddin.Presenters
 
         public async Task<DialogResult> ShowDialog()
         {
-            return await Task.Run(() =>
-            {
-                _environmentSelectorForm.SelectedEnvironmentOption = PreferenceStore.SelectedEnvionmentOption;
-                return _environmentSelectorForm.ShowDialog();
-            });
+            // Shown on the caller's (UI) thread: Mono's WinForms runs no dialog on a pool thread
+            _environmentSelectorForm.SelectedEnvironmentOption = PreferenceStore.SelectedEnvionmentOption;
+            return _environmentSelectorForm.ShowDialog();
         }
     }
 }

@@ -31,7 +31,7 @@ namespace Planner.OutlookAddin.Views
 			this.EnvironmentLabel = new System.Windows.Forms.Label();
 			this.EnvironmentComboBox = new System.Windows.Forms.ComboBox();
 			this.SaveButton = new System.Windows.Forms.Button();
-			this.CancelButton = new System.Windows.Forms.Button();
+			this.CancelDialogButton = new System.Windows.Forms.Button();
 			this.LocalizationProvider = new ExtenderProviders.LocalizationExtenderProvider();
 			this.SuspendLayout();
 			// 
@@ -65,16 +65,16 @@ namespace Planner.OutlookAddin.Views
 			this.SaveButton.UseVisualStyleBackColor = true;
 			this.SaveButton.Click += new System.EventHandler(this.SaveButton_Click);
 			// 
-			// CancelButton
+			// CancelDialogButton
 			// 
-			this.LocalizationProvider.SetLocalizationKey(this.CancelButton, "General.Cancel");
-			this.CancelButton.Location = new System.Drawing.Point(243, 52);
-			this.CancelButton.Name = "CancelButton";
-			this.CancelButton.Size = new System.Drawing.Size(75, 23);
-			this.CancelButton.TabIndex = 3;
-			this.CancelButton.Text = "General.Cancel";
-			this.CancelButton.UseVisualStyleBackColor = true;
-			this.CancelButton.Click += new System.EventHandler(this.CancelButton_Click);
+			this.LocalizationProvider.SetLocalizationKey(this.CancelDialogButton, "General.Cancel");
+			this.CancelDialogButton.Location = new System.Drawing.Point(243, 52);
+			this.CancelDialogButton.Name = "CancelDialogButton";
+			this.CancelDialogButton.Size = new System.Drawing.Size(75, 23);
+			this.CancelDialogButton.TabIndex = 3;
+			this.CancelDialogButton.Text = "General.Cancel";
+			this.CancelDialogButton.UseVisualStyleBackColor = true;
+			this.CancelDialogButton.Click += new System.EventHandler(this.CancelButton_Click);
 			// 
 			// EnvironmentSelectorForm
 			// 
@@ -85,7 +85,7 @@ namespace Planner.OutlookAddin.Views
 			this.Controls.Add(this.EnvironmentLabel);
 			this.Controls.Add(this.EnvironmentComboBox);
 			this.Controls.Add(this.SaveButton);
-			this.Controls.Add(this.CancelButton);
+			this.Controls.Add(this.CancelDialogButton);
 			this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedDialog;
 			this.LocalizationProvider.SetLocalizationKey(this, "EnvironmentSelector.Header");
 			this.MaximizeBox = false;
@@ -102,7 +102,7 @@ namespace Planner.OutlookAddin.Views
 		private System.Windows.Forms.Label EnvironmentLabel;
 		private System.Windows.Forms.ComboBox EnvironmentComboBox;
 		private System.Windows.Forms.Button SaveButton;
-		private System.Windows.Forms.Button CancelButton;
+		private System.Windows.Forms.Button CancelDialogButton;
 		private ExtenderProviders.LocalizationExtenderProvider LocalizationProvider;
 	}
 }

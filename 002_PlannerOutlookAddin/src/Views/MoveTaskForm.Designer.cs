@@ -42,7 +42,7 @@ namespace Planner.OutlookAddin.Views
 			this.CommuncationUserControl = new Planner.OutlookAddin.UserControls.CommunicationSelectorUserControl();
 			this.panel1 = new System.Windows.Forms.Panel();
 			this.MoveButton = new System.Windows.Forms.Button();
-			this.CancelButton = new System.Windows.Forms.Button();
+			this.CancelDialogButton = new System.Windows.Forms.Button();
 			this.LocalizationProvider = new ExtenderProviders.LocalizationExtenderProvider();
 			this.flowLayoutPanel1.SuspendLayout();
 			this.TimePanel.SuspendLayout();
@@ -167,7 +167,7 @@ namespace Planner.OutlookAddin.Views
 			// panel1
 			// 
 			this.panel1.Controls.Add(this.MoveButton);
-			this.panel1.Controls.Add(this.CancelButton);
+			this.panel1.Controls.Add(this.CancelDialogButton);
 			this.flowLayoutPanel1.SetFlowBreak(this.panel1, true);
 			this.panel1.Location = new System.Drawing.Point(13, 359);
 			this.panel1.Name = "panel1";
@@ -185,16 +185,16 @@ namespace Planner.OutlookAddin.Views
 			this.MoveButton.UseVisualStyleBackColor = true;
 			this.MoveButton.Click += new System.EventHandler(this.MoveButton_Click);
 			// 
-			// CancelButton
+			// CancelDialogButton
 			// 
-			this.LocalizationProvider.SetLocalizationKey(this.CancelButton, "General.Cancel");
-			this.CancelButton.Location = new System.Drawing.Point(329, 3);
-			this.CancelButton.Name = "CancelButton";
-			this.CancelButton.Size = new System.Drawing.Size(75, 23);
-			this.CancelButton.TabIndex = 8;
-			this.CancelButton.Text = "General.Cancel";
-			this.CancelButton.UseVisualStyleBackColor = true;
-			this.CancelButton.Click += new System.EventHandler(this.CancelButton_Click);
+			this.LocalizationProvider.SetLocalizationKey(this.CancelDialogButton, "General.Cancel");
+			this.CancelDialogButton.Location = new System.Drawing.Point(329, 3);
+			this.CancelDialogButton.Name = "CancelDialogButton";
+			this.CancelDialogButton.Size = new System.Drawing.Size(75, 23);
+			this.CancelDialogButton.TabIndex = 8;
+			this.CancelDialogButton.Text = "General.Cancel";
+			this.CancelDialogButton.UseVisualStyleBackColor = true;
+			this.CancelDialogButton.Click += new System.EventHandler(this.CancelButton_Click);
 			// 
 			// flowLayoutPanel1
 			// 
@@ -252,7 +252,7 @@ namespace Planner.OutlookAddin.Views
 		private UserControls.CommunicationSelectorUserControl CommuncationUserControl;
 		private System.Windows.Forms.Panel panel1;
 		private System.Windows.Forms.Button MoveButton;
-		private System.Windows.Forms.Button CancelButton;
+		private System.Windows.Forms.Button CancelDialogButton;
 		private ExtenderProviders.LocalizationExtenderProvider LocalizationProvider;
 	}
 }
