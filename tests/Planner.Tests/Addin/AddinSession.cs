@@ -1,5 +1,7 @@
 using Planner.OutlookAddin;
 using Planner.OutlookAddin.Helpers;
+using Planner.OutlookAddin.Helpers.Interfaces;
+using Xunit;
 using Outlook = Microsoft.Office.Interop.Outlook;
 
 namespace Planner.Tests.Addin
@@ -16,6 +18,16 @@ namespace Planner.Tests.Addin
 
             var addIn = new ThisAddIn { Application = new Outlook.Application(currentUserEmail) };
             addIn.OnStartup();
+            return addIn;
+        }
+
+        /// <summary>
+        /// Starts the add-in and signs in as a ribbon button does before a job (ActionHelper).
+        /// </summary>
+        public static ThisAddIn SignIn(string currentUserEmail)
+        {
+            var addIn = Start(currentUserEmail);
+            Assert.True(FormDriver.WaitFor(UnityContainer.Resolve<IActionHelper>().IsItPossibleToDoPlannerAction()));
             return addIn;
         }
     }

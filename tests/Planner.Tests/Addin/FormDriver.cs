@@ -2,6 +2,7 @@ using System;
 using System.Linq;
 using System.Threading;
 using System.Windows.Forms;
+using Xunit;
 
 namespace Planner.Tests.Addin
 {
@@ -42,6 +43,15 @@ namespace Planner.Tests.Addin
             }
 
             return null;
+        }
+
+        /// <summary>
+        /// Waits for an add-in task while the test's thread keeps handling window messages.
+        /// </summary>
+        public static T WaitFor<T>(System.Threading.Tasks.Task<T> task)
+        {
+            Assert.True(WaitUntil(() => task.IsCompleted), "The add-in did not finish in time");
+            return task.Result;
         }
 
         /// <summary>
