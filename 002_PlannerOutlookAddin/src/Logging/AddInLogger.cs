@@ -70,6 +70,8 @@ namespace Planner.OutlookAddin.Logging
             {
                 var now = DateTime.Now;
 
+                // Under Mono the application data folder (~/.config) need not exist yet
+                System.IO.Directory.CreateDirectory(System.IO.Path.GetDirectoryName(_logFilePath));
                 using (var sw = System.IO.File.AppendText(_logFilePath))
                 {
                     sw.WriteLine($"{now} - {logLevel}: {message} {(exception != null ? Environment.NewLine + exception : string.Empty)}");
