@@ -6,7 +6,6 @@ using System;
 using System.Collections.Generic;
 using System.Net.Http;
 using System.Threading.Tasks;
-using System.Web;
 
 namespace Planner.OutlookAddin.ApiServices
 {
@@ -41,7 +40,8 @@ namespace Planner.OutlookAddin.ApiServices
         /// <returns></returns>
         private string GetUrlEncodedDateTime(DateTime dateTime)
         {
-            return HttpUtility.UrlEncode(dateTime.ToString("o"));
+            // Not HttpUtility: under Mono it swaps in System.Web's configuration, and the add-in's config file reads as empty after
+            return Uri.EscapeDataString(dateTime.ToString("o"));
         }
 
         public async Task<string> GetResourcePhoneNumberAsync(Guid resourceId, Guid departmentId)

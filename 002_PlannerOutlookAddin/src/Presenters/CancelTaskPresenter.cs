@@ -56,7 +56,10 @@ namespace Planner.OutlookAddin.Presenters
         public async Task<DialogResult> ShowDialogAsync(Guid taskId)
         {
             _taskId = taskId;
-            await InitializeData();
+            if (!await InitializeData())
+            {
+                return DialogResult.OK;
+            }
 
             return _view.ShowDialog(DomainObjects.Enums.ConfirmTaskActionStateEnum.CancelTask);
         }
@@ -93,7 +96,7 @@ namespace Planner.OutlookAddin.Presenters
 
         public void CancelClicked(object sender, EventArgs e) => _view.CloseForm(DialogResult.Cancel);
 
-        private async Task InitializeData()
+        private async Task<bool> InitializeData()
         {
             TaskDto task;
 
@@ -107,8 +110,7 @@ namespace Planner.OutlookAddin.Presenters
                 {
                     _addInLogger.WriteInformation($"Task with id {_taskId} was attempted to be delete, but was not found. " +
                         "Probably because it is already deleted. Cancel task form closed without informing user.");
-                    _view.CloseForm(DialogResult.OK);
-                    return;
+                    return false;
                 }
 
                 throw;
@@ -124,6 +126,7 @@ namespace Planner.OutlookAddin.Presenters
             _view.ShouldInformCitizenByTextMessage = task.InformCitizenViaSms;
             _view.ShouldInformCaseworkerByEmail = true;
             _view.ShouldInformCaseworkerByTextMessage = true;
+            return true;
         }
 
         private CancelBookingByCaseworkerRequest GetCancelBookingRequest()
