@@ -21,14 +21,14 @@ namespace Planner.Tests.Addin
             }) { IsBackground = true }.Start();
         }
 
-        public static TForm WaitFor<TForm>(int seconds = 30) where TForm : Form
+        public static TForm WaitFor<TForm>(int seconds = 30, Func<TForm, bool> match = null) where TForm : Form
         {
             var deadline = DateTime.Now.AddSeconds(seconds);
             while (DateTime.Now < deadline)
             {
                 try
                 {
-                    var form = Application.OpenForms.OfType<TForm>().FirstOrDefault(f => f.Visible && f.IsHandleCreated);
+                    var form = Application.OpenForms.OfType<TForm>().FirstOrDefault(f => f.Visible && f.IsHandleCreated && (match == null || match(f)));
                     if (form != null)
                     {
                         return form;

@@ -149,23 +149,10 @@ namespace Planner.Tests.Addin
         /// </summary>
         public static string Answer(DialogResult answer)
         {
-            Form box = null;
-            var deadline = DateTime.Now.AddSeconds(30);
-            while (box == null)
+            var box = FormDriver.WaitFor<Form>(match: f => f.GetType().Name == "MessageBoxForm");
+            if (box == null)
             {
-                if (DateTime.Now > deadline)
-                {
-                    throw new TimeoutException("No message box; open: " + string.Join(", ", Application.OpenForms.Cast<Form>().Select(f => f.GetType().Name + ":" + f.Visible + ":" + f.Text)));
-                }
-
-                Thread.Sleep(50);
-                try
-                {
-                    box = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.GetType().Name == "MessageBoxForm" && f.Visible && f.IsHandleCreated);
-                }
-                catch (InvalidOperationException)
-                {
-                }
+                throw new TimeoutException("No message box; open: " + string.Join(", ", Application.OpenForms.Cast<Form>().Select(f => f.GetType().Name + ":" + f.Visible + ":" + f.Text)));
             }
 
             var text = (string)box.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(box);
