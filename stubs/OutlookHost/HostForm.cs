@@ -33,7 +33,6 @@ namespace OutlookHost
             ribbonPanel.Controls.Add(NewButton("New meeting", ribbon.NewMeetingButton_Click));
             ribbonPanel.Controls.Add(NewButton("Open meeting", ribbon.OpenMeetingButton_Click));
             ribbonPanel.Controls.Add(NewButton("Cancel meeting", ribbon.CancelMeetingButton_Click));
-            ribbonPanel.Controls.Add(NewButton("Refresh", (s, e) => RefreshCalendar(true)));
 
             _appointmentList = new ListView
             {

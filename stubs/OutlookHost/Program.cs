@@ -1,6 +1,5 @@
 // Stand-in for the Outlook host: loads the add-in the way VSTO does, in its own AppDomain configured by the add-in's .dll.config.
 using System;
-using System.Configuration;
 using System.IO;
 using System.Threading;
 using System.Windows.Forms;
@@ -16,11 +15,7 @@ namespace OutlookHost
         [STAThread]
         private static int Main(string[] args)
         {
-            var email = args.Length > 0 ? args[0] : ConfigurationManager.AppSettings["CurrentUserEmail"];
-            if (string.IsNullOrWhiteSpace(email))
-            {
-                email = "anna@company.example";
-            }
+            var email = args.Length > 0 ? args[0] : "anna@company.example";
 
             var baseDirectory = AppDomain.CurrentDomain.BaseDirectory;
             var setup = new AppDomainSetup

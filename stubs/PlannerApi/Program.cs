@@ -60,8 +60,9 @@ app.MapPost(AdfsPath, async (HttpRequest req) =>
         return Results.BadRequest();
     if (appliesTo != data.RelyingParty)
         return Results.StatusCode(403);
-    var user = data.Users.FirstOrDefault(u => string.Equals(u.AdfsSuffix, suffix, StringComparison.OrdinalIgnoreCase)
-                                              && string.Equals(u.WindowsAccount, account, StringComparison.OrdinalIgnoreCase));
+    // The stand-in runs under the same account as the Outlook host: that account alone is signed in.
+    var user = string.Equals(account, Environment.UserName, StringComparison.OrdinalIgnoreCase)
+        ? data.Users.FirstOrDefault(u => string.Equals(u.AdfsSuffix, suffix, StringComparison.OrdinalIgnoreCase)) : null;
     if (user == null)
         return Results.Unauthorized();
 
@@ -158,11 +159,10 @@ foreach (var level in new[] { "Error", "Warning", "Information" })
     });
 }
 
-api.MapGet("/SystemLog", (HttpRequest req) =>
+api.MapGet("/SystemLog", () =>
 {
-    var level = req.Query["level"].ToString();
     lock (sync)
-        return Json(store.Log.Where(l => level.Length == 0 || string.Equals(l.Level, level, StringComparison.OrdinalIgnoreCase)).ToList());
+        return Json(store.Log.ToList());
 });
 
 api.MapGet("/Department", (HttpContext ctx) =>
@@ -410,6 +410,7 @@ api.MapPost("/Booking/Update", async (HttpContext ctx) =>
         task.PersonGroupId = request.PersonGroupId;
         task.Participants = participants.ToList();
         task.RoomIds = rooms.Distinct().ToList();
+        task.NotificationTypes = request.NotificationTypes;
         if (!string.IsNullOrWhiteSpace(request.NoteContent))
             task.Notes.Add(request.NoteContent);
         return Results.NoContent();
@@ -445,6 +446,7 @@ api.MapPost("/Booking/MoveBooking", async (HttpContext ctx) =>
             return Errors(400, "Booking.StartMustBeBeforeEnd");
         task.StartTime = start;
         task.EndTime = end;
+        task.NotificationTypes = request.ChosenNotificationTypes;
         if (!string.IsNullOrWhiteSpace(request.NoteText))
             task.Notes.Add(request.NoteText);
         return Results.NoContent();

@@ -3,6 +3,7 @@ using Newtonsoft.Json;
 using Planner.Domain.DTO;
 using Planner.Domain.DTO.Person;
 using Planner.Domain.Enums;
+using Planner.Domain.Enums.Communication;
 using Planner.Domain.Logging;
 using Planner.Domain.Requests;
 using Planner.Domain.Tenants;
@@ -18,7 +19,6 @@ public class SeedUser
     public Guid UserId { get; set; }
     public string Email { get; set; }
     public string AdfsSuffix { get; set; }
-    public string WindowsAccount { get; set; }
     public Guid? ResourceId { get; set; }
     public string Phone { get; set; }
     public Guid? LocalizationCultureId { get; set; }
@@ -103,6 +103,8 @@ public class StoredTask
     public string ExchangeId { get; set; }
     public Guid CreatedByUserId { get; set; }
     public List<string> Notes { get; set; } = new();
+    /// <summary>The notification types last chosen for the task; reported through TaskDto's Inform* flags.</summary>
+    public NotificationTypeEnum NotificationTypes { get; set; }
 }
 
 public class Seed
@@ -266,6 +268,11 @@ public class Store
             ResourceNames = new[] { t.ResponsibleResourceId }.Concat(t.RoomIds).Select(Resource).Where(r => r != null).Select(r => r.Name).ToList(),
             IsCalled = t.TaskStatusId == TaskStatusConst.CalledTaskStatusId,
             BookedSeats = persons.Count,
+            InformCitizenViaLetter = t.NotificationTypes.HasFlag(NotificationTypeEnum.PersonByLetter),
+            InformCitizenViaEmail = t.NotificationTypes.HasFlag(NotificationTypeEnum.PersonByEmail),
+            InformCitizenViaSms = t.NotificationTypes.HasFlag(NotificationTypeEnum.PersonBySms),
+            InformCaseworkerViaEmail = t.NotificationTypes.HasFlag(NotificationTypeEnum.ResourcesByEmail),
+            InformCaseworkerViaSms = t.NotificationTypes.HasFlag(NotificationTypeEnum.ResourcesBySms),
             ServiceProvider = department == null ? default : NearestServiceProvider(department) ?? default
         };
     }

@@ -2,5 +2,5 @@ namespace Planner.Domain.Enums;
 
 public enum OrganisationTypeEnum
 {
-    UnemploymentFund
+    UnemploymentFund = 1
 }

@@ -1,6 +1,10 @@
 using System;
 using System.Linq;
+using System.Net.Http;
 using System.Windows.Forms;
+using Newtonsoft.Json;
+using Planner.Domain.Enums.Communication;
+using Planner.Domain.Requests;
 using Planner.OutlookAddin;
 using Planner.OutlookAddin.Helpers;
 using Planner.OutlookAddin.Views;
@@ -63,7 +67,7 @@ namespace Planner.Tests.Addin
         }
 
         [Fact]
-        public void A11_MoveAppointment_OldAndNewTimesShown_MoveStoresNewTimes()
+        public void A11_MoveAppointment_TimesAndLastChoiceShown_MoveStoresNewTimes()
         {
             var addIn = AddinSession.SignIn("anna@company.example");
             var meeting = ExistingMeeting.Reserve(_fixture.Client, addIn, 304, 9, TaskFormIds.IndividualTaskFormId, ExistingMeeting.Karen);
@@ -73,9 +77,13 @@ namespace Planner.Tests.Addin
             var warning = true;
             var size = default(System.Drawing.Size);
 
+            // The last change of the meeting chose e-mail to the citizen
+            var lastChoice = new MoveBookingRequest { TaskId = meeting.TaskId, NewStartTime = oldStart, NewEndTime = oldStart.AddHours(1), ChosenNotificationTypes = NotificationTypeEnum.PersonByEmail };
+            Assert.True(PlannerApiFixture.Send(_fixture.Client, HttpMethod.Post, "Booking/MoveBooking", JsonConvert.SerializeObject(lastChoice)).IsSuccessStatusCode);
+
             var script = Run<MoveTaskForm>(form =>
             {
-                Until(form, () => form.OldStartEndTimeText.Length > 0, "times shown");
+                Until(form, () => form.OldStartEndTimeText.Length > 0 && form.ShouldInformCitizenByEmail, "times and last choice shown");
                 oldText = On(form, () => form.OldStartEndTimeText);
                 newText = On(form, () => form.NewStartEndTimeText);
                 warning = On(form, () => form.ShouldShowWarning);
@@ -94,6 +102,7 @@ namespace Planner.Tests.Addin
             Assert.True(size.Width >= 450 && size.Height >= 450, size.ToString()); // a real window, not a 1x1 one
             Assert.True(FormDriver.WaitUntil(() => meeting.Stored().StartTime == newStart));
             Assert.Equal(newStart.AddHours(1), meeting.Stored().EndTime);
+            Assert.True(meeting.Stored().InformCitizenViaEmail);
         }
 
         [Fact]

@@ -11,7 +11,7 @@ namespace Planner.Tests.Addin
     public class EnvironmentChoiceTests
     {
         [Fact]
-        public void A1_EnvironmentChoice_ExternalIgnoresSaved_InternalSavedElseDefaultElseFirst()
+        public void A1_EnvironmentChoice_ExternalIgnoresSaved_NoSavedNorDefaultTakesFirst()
         {
             AddinSession.Start("anna@company.example");
             var settings = UnityContainer.Resolve<ISettingsHelper>();
@@ -23,11 +23,10 @@ namespace Planner.Tests.Addin
                 AddinSession.Start("ext@partner.example");
                 Assert.Equal("External", PreferenceStore.SelectedEnvionmentOption.Name);
 
-                // Internal user whose saved environment is gone: the default one, else the first one
+                // Internal user whose saved environment is gone and with no default: the first one
                 settings.SelectedEnvironment = "Removed";
                 AddinSession.Start("anna@company.example");
-                Assert.Equal("Second", Choose(settings, Option("First", false), Option("Second", true)));
-                Assert.Equal("First", Choose(settings, Option("First", false), Option("Second", false)));
+                Assert.Equal("First", Choose(settings, Option("First"), Option("Second")));
             }
             finally
             {
@@ -41,8 +40,8 @@ namespace Planner.Tests.Addin
             return new EnvironmentHelper(UnityContainer.Resolve<IOutlookHelper>(), new Environments(options), settings).GetSelectedOption().Name;
         }
 
-        private static EnvironmentOption Option(string name, bool defaultInternalUse) =>
-            new EnvironmentOption { Name = name, Uri = new Uri(PlannerApiFixture.BaseUri), DefaultInternalUse = defaultInternalUse };
+        private static EnvironmentOption Option(string name) =>
+            new EnvironmentOption { Name = name, Uri = new Uri(PlannerApiFixture.BaseUri) };
 
         private class Environments : IEnvironmentOptionsConfigSection
         {

@@ -3,8 +3,6 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Net;
 using System.Net.Http;
-using System.Net.Http.Headers;
-using System.Text;
 using Newtonsoft.Json;
 using Planner.Domain.Constants;
 using Planner.Domain.DTO;
@@ -58,7 +56,7 @@ namespace Planner.Tests.Addin
                 Participants = citizens.Select(c => new TaskParticipantDto { PersonStatusId = c, TaskPersonStatusLinkRoleTypeId = TaskPersonStatusLinkRoleTypeConsts.CitizenReserved }).ToList()
             };
             var meeting = new ExistingMeeting(client);
-            var response = meeting.Send(HttpMethod.Post, $"Booking/CreateBookingReservation?userID={PreferenceStore.UserId}&rootDepartmentId={PreferenceStore.CurrentRootDepartmentId}",
+            var response = PlannerApiFixture.Send(client, HttpMethod.Post, $"Booking/CreateBookingReservation?userID={PreferenceStore.UserId}&rootDepartmentId={PreferenceStore.CurrentRootDepartmentId}",
                 JsonConvert.SerializeObject(request));
             Assert.True(response.IsSuccessStatusCode, response.Content.ReadAsStringAsync().Result);
             meeting.TaskId = JsonConvert.DeserializeObject<Guid>(response.Content.ReadAsStringAsync().Result);
@@ -85,7 +83,7 @@ namespace Planner.Tests.Addin
         /// </summary>
         public TaskDto Stored()
         {
-            var response = Send(HttpMethod.Get, $"Task?taskId={TaskId}", null);
+            var response = PlannerApiFixture.Send(_client, HttpMethod.Get, $"Task?taskId={TaskId}");
             if (response.StatusCode == HttpStatusCode.NotFound)
             {
                 return null;
@@ -98,17 +96,5 @@ namespace Planner.Tests.Addin
         public static bool InCalendar(ThisAddIn addIn, Outlook.AppointmentItem appointment) =>
             ((Outlook.Folder)addIn.Application.Session.GetDefaultFolder(Outlook.OlDefaultFolders.olFolderCalendar)).Items
                 .Cast<Outlook.AppointmentItem>().Contains(appointment);
-
-        private HttpResponseMessage Send(HttpMethod method, string uri, string json)
-        {
-            var request = new HttpRequestMessage(method, uri);
-            request.Headers.Authorization = new AuthenticationHeaderValue("Bearer", PreferenceStore.BearerToken.Value);
-            if (json != null)
-            {
-                request.Content = new StringContent(json, Encoding.UTF8, "application/json");
-            }
-
-            return _client.SendAsync(request).Result;
-        }
     }
 }

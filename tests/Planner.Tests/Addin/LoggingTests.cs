@@ -1,7 +1,6 @@
 using System;
 using System.IO;
 using System.Net.Http;
-using System.Net.Http.Headers;
 using Planner.OutlookAddin;
 using Planner.OutlookAddin.Helpers;
 using Planner.OutlookAddin.Logging;
@@ -36,9 +35,7 @@ namespace Planner.Tests.Addin
             Assert.Contains("ERROR: " + signedIn, logFile);
             Assert.Contains("A12 failure", logFile);
 
-            var request = new HttpRequestMessage(HttpMethod.Get, "SystemLog");
-            request.Headers.Authorization = new AuthenticationHeaderValue("Bearer", PreferenceStore.BearerToken.Value);
-            var systemLog = _api.Client.SendAsync(request).Result.Content.ReadAsStringAsync().Result;
+            var systemLog = PlannerApiFixture.Send(_api.Client, HttpMethod.Get, "SystemLog").Content.ReadAsStringAsync().Result;
             Assert.DoesNotContain(beforeSignIn, systemLog);
             Assert.Contains(signedIn, systemLog);
             Assert.Contains("A12 failure", systemLog);

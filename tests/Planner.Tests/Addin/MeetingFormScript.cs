@@ -2,7 +2,6 @@ using System;
 using System.Configuration;
 using System.Linq;
 using System.Net.Http;
-using System.Net.Http.Headers;
 using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
@@ -166,9 +165,7 @@ namespace Planner.Tests.Addin
         public static TaskDto GetTask(HttpClient client, string appointmentBody)
         {
             Assert.True(UnityContainer.Resolve<IOutlookHelper>().TryGetTaskIdFromAppointmentBody(appointmentBody, out var taskId));
-            var request = new HttpRequestMessage(HttpMethod.Get, $"Task?taskId={taskId}");
-            request.Headers.Authorization = new AuthenticationHeaderValue("Bearer", PreferenceStore.BearerToken.Value);
-            var response = client.SendAsync(request).Result;
+            var response = PlannerApiFixture.Send(client, HttpMethod.Get, $"Task?taskId={taskId}");
             Assert.True(response.IsSuccessStatusCode, response.StatusCode.ToString());
             return JsonConvert.DeserializeObject<TaskDto>(response.Content.ReadAsStringAsync().Result);
         }

@@ -59,12 +59,13 @@ namespace Planner.Tests.Addin
             {
                 var addIn = AddinSession.SignIn("anna@company.example");
                 var calendar = (Outlook.Folder)addIn.Application.Session.GetDefaultFolder(Outlook.OlDefaultFolders.olFolderCalendar);
-                int lists = 0, templates = 0;
+                int[] lists = null;
+                var templates = 0;
 
                 var script = Run<TaskForm>(form =>
                 {
                     Until(form, () => form.ChosenTaskConduct != null, "form loaded");
-                    lists = On(form, () => form.TaskForms.Count * 1000 + form.Departments.Count * 100 + form.TaskTypes.Count * 10 + form.TaskConducts.Count + form.VideoConferenceTypes.Count);
+                    lists = On(form, () => new[] { form.TaskForms.Count, form.Departments.Count, form.TaskTypes.Count, form.TaskConducts.Count, form.VideoConferenceTypes.Count });
                     templates = On(form, () => Find<ComboBox>(form, "TemplateDropDown").Items.Count - 1); // after the drop-down's standard item
                     FillFromTemplate(form, 211);
                     ClickToClose(form, "CreateButton");
@@ -72,7 +73,7 @@ namespace Planner.Tests.Addin
                 new Ribbon().NewMeetingButton_Click(null, EventArgs.Empty);
                 script();
 
-                Assert.Equal(2000 + 200 + 30 + 4 + 4, lists);
+                Assert.Equal(new[] { 2, 2, 3, 4, 4 }, lists);
                 Assert.Equal(2, templates);
                 var appointment = calendar.Items.Cast<Outlook.AppointmentItem>().Single(a => a.Start == DateTime.Today.AddDays(211).AddHours(10));
                 Assert.Equal("Job interview", appointment.Subject);

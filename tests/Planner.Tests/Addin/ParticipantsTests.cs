@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Net.Http;
-using System.Net.Http.Headers;
 using System.Windows.Forms;
 using Newtonsoft.Json;
 using Planner.Domain.DTO.Person;
@@ -234,9 +233,8 @@ namespace Planner.Tests.Addin
                 Assert.Equal("Person.InvalidEmail".Translate(), invalid);
                 Assert.Equal("AddUserByEmail.InformationMissmatchContent".Translate(), mismatch);
                 Assert.Equal(1, added);
-                var request = new HttpRequestMessage(HttpMethod.Get, $"Person/ByPartialUsernameInSolution?onlineUsername={Uri.EscapeDataString(email)}");
-                request.Headers.Authorization = new AuthenticationHeaderValue("Bearer", PreferenceStore.BearerToken.Value);
-                var person = JsonConvert.DeserializeObject<List<PersonResponseDto>>(_fixture.Client.SendAsync(request).Result.Content.ReadAsStringAsync().Result).Single();
+                var response = PlannerApiFixture.Send(_fixture.Client, HttpMethod.Get, $"Person/ByPartialUsernameInSolution?onlineUsername={Uri.EscapeDataString(email)}");
+                var person = JsonConvert.DeserializeObject<List<PersonResponseDto>>(response.Content.ReadAsStringAsync().Result).Single();
                 Assert.Equal("Gine", person.FirstName);
             }
         }

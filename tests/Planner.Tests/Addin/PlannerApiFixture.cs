@@ -3,14 +3,18 @@ using System.Diagnostics;
 using System.IO;
 using System.Net;
 using System.Net.Http;
+using System.Net.Http.Headers;
+using System.Net.Sockets;
+using System.Text;
 using System.Threading;
+using Planner.OutlookAddin.Helpers;
 using Xunit;
 
 namespace Planner.Tests.Addin
 {
     /// <summary>
-    /// Starts the Planner API stand-in (stubs/PlannerApi) on the address the add-in's app.config names,
-    /// unless one already answers there, and stops it after the add-in tests.
+    /// Starts the Planner API stand-in (stubs/PlannerApi) of this build on the address the add-in's app.config names,
+    /// and stops it after the add-in tests; fails at once when that port is taken.
     /// </summary>
     public sealed class PlannerApiFixture : IDisposable
     {
@@ -20,9 +24,16 @@ namespace Planner.Tests.Addin
 
         public PlannerApiFixture()
         {
-            if (Answers())
+            var uri = new Uri(BaseUri);
+            try
             {
-                return;
+                var probe = new TcpListener(IPAddress.Parse(uri.Host), uri.Port);
+                probe.Start();
+                probe.Stop();
+            }
+            catch (SocketException)
+            {
+                throw new InvalidOperationException($"Port {uri.Port} is taken; stop what listens on {BaseUri} before the add-in tests.");
             }
 
             var root = AppDomain.CurrentDomain.BaseDirectory;
@@ -38,13 +49,33 @@ namespace Planner.Tests.Addin
                 WorkingDirectory = Path.GetDirectoryName(dll)
             });
 
-            for (var attempt = 0; attempt < 120 && !Answers(); attempt++)
+            for (var attempt = 0; attempt < 120 && !_process.HasExited && !Answers(); attempt++)
             {
                 Thread.Sleep(500);
+            }
+
+            if (_process.HasExited)
+            {
+                throw new InvalidOperationException($"The Planner API stand-in {dll} did not start on {BaseUri}.");
             }
         }
 
         public HttpClient Client { get; } = new HttpClient { BaseAddress = new Uri(BaseUri) };
+
+        /// <summary>
+        /// Sends a request to the stand-in with the signed-in add-in's bearer.
+        /// </summary>
+        public static HttpResponseMessage Send(HttpClient client, HttpMethod method, string uri, string json = null)
+        {
+            var request = new HttpRequestMessage(method, uri);
+            request.Headers.Authorization = new AuthenticationHeaderValue("Bearer", PreferenceStore.BearerToken.Value);
+            if (json != null)
+            {
+                request.Content = new StringContent(json, Encoding.UTF8, "application/json");
+            }
+
+            return client.SendAsync(request).Result;
+        }
 
         private static bool Answers()
         {
@@ -64,7 +95,7 @@ namespace Planner.Tests.Addin
         public void Dispose()
         {
             Client.Dispose();
-            if (_process != null && !_process.HasExited)
+            if (!_process.HasExited)
             {
                 _process.Kill();
             }

@@ -2,7 +2,6 @@ using System;
 using System.Linq;
 using System.Windows.Forms;
 using Planner.OutlookAddin;
-using Planner.OutlookAddin.ApiServices.Interfaces;
 using Planner.OutlookAddin.Helpers;
 using Planner.OutlookAddin.Helpers.Interfaces;
 using Planner.OutlookAddin.Views;
@@ -14,17 +13,14 @@ namespace Planner.Tests.Addin
     public class SignInTests
     {
         [Fact]
-        public void A2_SignInChain_AdfsTokenBearerAndUserPreferences()
+        public void A2_SignIn_ThroughActionHelper_KeepsBearerPreferencesAndTexts()
         {
-            AddinSession.Start("anna@company.example");
+            AddinSession.SignIn("anna@company.example");
 
-            var adfsToken = FormDriver.WaitFor(UnityContainer.Resolve<IAdfsHelper>().GetAdfsToken());
-            PreferenceStore.BearerToken = FormDriver.WaitFor(UnityContainer.Resolve<IAuthService>().GetBearerTokenAsync(adfsToken, PreferenceStore.CurrentRootDepartmentId));
-            var preferences = FormDriver.WaitFor(UnityContainer.Resolve<IUserPreferenceService>().GetUserPreferences());
-
-            Assert.Contains("anna@company.example", adfsToken.TokenXml.OuterXml);
             Assert.False(string.IsNullOrEmpty(PreferenceStore.BearerToken.Value));
-            Assert.NotEqual(System.Guid.Empty, preferences.UserId);
+            Assert.Equal(new Guid("c0000000-0000-4000-8000-000000000001"), PreferenceStore.UserId);
+            Assert.Equal(new Guid("b0000000-0000-4000-8000-000000000001"), PreferenceStore.ResourceId);
+            Assert.Equal("user", PreferenceStore.LocalizationKeyValue["General.UserName"]);
         }
 
         [Fact]

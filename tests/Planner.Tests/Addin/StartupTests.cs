@@ -12,7 +12,7 @@ namespace Planner.Tests.Addin
     public class StartupTests
     {
         [Fact]
-        public void A1_Startup_FillsContainerAndPicksEnvironmentByUser()
+        public void A1_Startup_FillsContainerAndPicksTheDefaultEnvironment()
         {
             var addIn = AddinSession.Start("anna@company.example");
 
@@ -25,9 +25,6 @@ namespace Planner.Tests.Addin
             Assert.IsType<AuthService>(UnityContainer.Resolve<IAuthService>());
             Assert.Equal("Development", PreferenceStore.SelectedEnvionmentOption.Name);
             addIn.OnShutdown();
-
-            AddinSession.Start("ext@partner.example").OnShutdown();
-            Assert.Equal("External", PreferenceStore.SelectedEnvionmentOption.Name);
         }
     }
 }

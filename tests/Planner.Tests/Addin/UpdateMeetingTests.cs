@@ -56,6 +56,7 @@ namespace Planner.Tests.Addin
 
                 var confirm = FormDriver.WaitFor<ConfirmTaskActionForm>();
                 causeShown = On(confirm, () => confirm.IsCancelationCauseVisible);
+                Do(confirm, () => confirm.ShouldInformCitizenByEmail = true);
                 Click(confirm, "ConfirmButton");
 
                 var move = FormDriver.WaitFor<MoveTaskForm>(3); // the add-in's own save of the appointment is no move
@@ -73,6 +74,7 @@ namespace Planner.Tests.Addin
             var task = meeting.Stored();
             Assert.Equal("Updated 301", task.Title);
             Assert.Equal(newEnd, task.EndTime);
+            Assert.True(task.InformCitizenViaEmail);
             Assert.Equal(newEnd, meeting.Appointment.End);
             Assert.False(moveShown);
         }

@@ -254,8 +254,7 @@ namespace Planner.Tests.Domain
 
             var credentials = new DepartmentCredentials { OrganisationTypeEnum = OrganisationTypeEnum.UnemploymentFund };
             Assert.True(credentials.IsUnemploymentFund);
-            credentials.OrganisationType = 5;
-            Assert.False(credentials.IsUnemploymentFund);
+            Assert.False(new DepartmentCredentials().IsUnemploymentFund);
         }
 
         [Fact]

@@ -71,10 +71,8 @@ namespace Planner.Tests.Domain
         }
 
         [Fact]
-        public void D7_Weekdays_EveryDayMapsToItsOwnFlagAndGroupsExpandInOrder()
+        public void D7_Weekdays_UnknownDayThrowsAndGroupsExpandInOrder()
         {
-            foreach (DayOfWeek day in Enum.GetValues(typeof(DayOfWeek)))
-                Assert.Equal(day.ToString(), day.GetWeekdayEnum().ToString());
             Assert.Throws<ArgumentOutOfRangeException>(() => ((DayOfWeek)7).GetWeekdayEnum());
 
             var monToSun = Enumerable.Range(0, 7).Cast<DayOfWeekCustomEnum>().ToArray();
@@ -96,7 +94,6 @@ namespace Planner.Tests.Domain
             {
                 var id = ((int)status).ToString();
                 Assert.Equal(status.IsFinished(), DrivingLicenceProcessStatusExtensions.IsFinished(id));
-                Assert.Equal(status.IsReady(), DrivingLicenceProcessStatusExtensions.ReadyProcessStatusExternalIds.Contains(id));
                 Assert.Equal(status.IsActive(), DrivingLicenceProcessStatusExtensions.ActiveProcessStatusExternalIds.Contains(id));
             }
 

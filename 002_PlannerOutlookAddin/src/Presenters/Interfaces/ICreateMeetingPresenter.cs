@@ -1,10 +1,7 @@
-using System.Threading.Tasks;
-
 namespace Planner.OutlookAddin.Presenters.Interfaces
 {
     public interface ICreateMeetingPresenter
     {
         void Initialize();
-        Task CivilRegistrationIdentifierEntered(string civilRegistrationIdentifier);
     }
 }

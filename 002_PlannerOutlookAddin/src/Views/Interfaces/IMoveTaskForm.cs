@@ -6,15 +6,15 @@ namespace Planner.OutlookAddin.Views.Interfaces
 {
     public interface IMoveTaskForm
     {
-        bool ShouldShowWarning { get; set; }
-        string OldStartEndTimeText { get; set; }
-        string NewStartEndTimeText { get; set; }
+        bool ShouldShowWarning { set; }
+        string OldStartEndTimeText { set; }
+        string NewStartEndTimeText { set; }
         string NoteText { get; set; }
-        bool ShouldInformCitizenByLetter { get; set; }
-        bool ShouldInformCitizenByEmail { get; set; }
-        bool ShouldInformCitizenByTextMessage { get; set; }
-        bool ShouldInformCaseworkerByEmail { get; set; }
-        bool ShouldInformCaseworkerByTextMessage { get; set; }
+        bool ShouldInformCitizenByLetter { set; }
+        bool ShouldInformCitizenByEmail { set; }
+        bool ShouldInformCitizenByTextMessage { set; }
+        bool ShouldInformCaseworkerByEmail { set; }
+        bool ShouldInformCaseworkerByTextMessage { set; }
 
         NotificationTypeEnum GetNotifcationEnum();
 
