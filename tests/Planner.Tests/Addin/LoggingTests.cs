@@ -2,7 +2,6 @@ using System;
 using System.IO;
 using System.Net.Http;
 using Planner.OutlookAddin;
-using Planner.OutlookAddin.Helpers;
 using Planner.OutlookAddin.Logging;
 using Xunit;
 
