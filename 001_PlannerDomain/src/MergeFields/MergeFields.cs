@@ -372,9 +372,9 @@ public static class MergeFields
                 var minutes = duration.TotalMinutes % 60;
                 string? text = null;
 
-                if (hours > 0) { text = $"{duration.TotalHours} time "; }
-                if (hours > 1) { text = $"{duration.TotalHours} timer "; }
-                if (minutes > 0) { text = $"{duration.TotalMinutes} min "; }
+                if (hours > 0) { text = $"{hours} time "; }
+                if (hours > 1) { text = $"{hours} timer "; }
+                if (minutes > 0) { text += $"{minutes} min "; }
 
                 return text;
             },
