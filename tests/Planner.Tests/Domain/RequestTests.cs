@@ -172,7 +172,7 @@ namespace Planner.Tests.Domain
             Assert.Equal((45, Monday.AddHours(9), A), (single.DurationInMinutes, single.StartDateTime, single.TaskPersonStatusLinkRoleTypeId));
 
             var booking = new MakeBookingRequest { StartTime = Monday.AddHours(9).AddMinutes(30).AddSeconds(45).AddMilliseconds(250) };
-            Assert.Equal(Monday.AddHours(9).AddMinutes(30).AddMilliseconds(250), booking.StartTime);
+            Assert.Equal(Monday.AddHours(9).AddMinutes(30), booking.StartTime);
 
             var series = new CreateCommonMeetingSeriesRequest { Interval = new DateTimeInterval { Start = Monday }, StartTime = new TimeSpan(9, 30, 0), Duration = 45 };
             Assert.Equal(Monday.AddHours(9).AddMinutes(30), series.TaskStartDateTime);

@@ -16,17 +16,17 @@ namespace Planner.Domain.Requests.OnlineBooking
 
         private DateTime _startTime;
         /// <summary>
-        /// Every assignment drops the seconds: 09:30:45.250 is stored as 09:30:00.250, because
-        /// AddSeconds removes whole seconds only and keeps the fraction.
+        /// Every assignment drops the seconds and any fraction: 09:30:45.250 is stored as 09:30:00.000,
+        /// because all ticks past the whole minute are removed.
         /// </summary>
-        public DateTime StartTime { get => _startTime; set => _startTime = value.AddSeconds(-value.Second); }
+        public DateTime StartTime { get => _startTime; set => _startTime = value.AddTicks(-(value.Ticks % TimeSpan.TicksPerMinute)); }
 
         private DateTime? _endTime;
         /// <summary>
         /// Applies the same rounding to the nullable end time, and a null value stays null because
         /// of the ?. operator.
         /// </summary>
-        public DateTime? EndTime { get => _endTime; set => _endTime = value?.AddSeconds(-value.Value.Second); }
+        public DateTime? EndTime { get => _endTime; set => _endTime = value?.AddTicks(-(value.Value.Ticks % TimeSpan.TicksPerMinute)); }
         public Guid? PersonGroupId { get; set; }
         public int? DurationInMinutes { get; set; }
         public Guid? TaskId { get; set; }
