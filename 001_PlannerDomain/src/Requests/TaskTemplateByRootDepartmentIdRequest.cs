@@ -16,6 +16,11 @@ namespace Planner.Domain.Requests
         {
         }
 
+        public TaskTemplateByRootDepartmentIdRequest(Guid rootDepartmentId)
+        {
+            RootDepartmentId = rootDepartmentId;
+        }
+
         /// <summary>
         /// RootDepartmentId has a private setter, and the parameterless constructor does not assign
         /// it.
