@@ -72,7 +72,14 @@ public static class CurrencyConverter
         
         if (decimal.TryParse(sanitized, NumberStyles.Currency, CultureInfo.InvariantCulture, out var kroner))
         {
-            orer = KronerToOrer(kroner);
+            try
+            {
+                orer = KronerToOrer(kroner);
+            }
+            catch (OverflowException)
+            {
+                return false;
+            }
             return true;
         }
         return false;
