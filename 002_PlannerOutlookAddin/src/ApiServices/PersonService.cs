@@ -23,7 +23,7 @@ namespace Planner.OutlookAddin.ApiServices
 
         public async Task<List<PersonResponseDto>> GetPersonByOnlineUsernameAsync(string onlineUsername)
         {
-            var result = HttpClient.GetAsync($"Person/ByPartialUsernameInSolution?onlineUsername={onlineUsername}").ConfigureAwait(false).GetAwaiter().GetResult();
+            var result = HttpClient.GetAsync($"Person/ByPartialUsernameInSolution?onlineUsername={Uri.EscapeDataString(onlineUsername ?? string.Empty)}").ConfigureAwait(false).GetAwaiter().GetResult();
             return await ApiServiceHelper.HandleHttpResponseAsync<List<PersonResponseDto>>(result);
         }
 
