@@ -88,14 +88,16 @@ namespace Planner.OutlookAddin.Helpers
                 }
                 else if (PreferenceStore.CurrentRootDepartmentId == Guid.Empty && PreferenceStore.AssociatedTenants != null && PreferenceStore.AssociatedTenants.Count > 0)
                 {
-                    SolutionPickerForm solutionPickerForm = new SolutionPickerForm();
-                    List<TenantIdRootDepartmentIdPair> tenantIdRootDepartmentIdPairs = PreferenceStore.AssociatedTenants.ToList();
-                    new SolutionPickerPresenter(solutionPickerForm, tenantIdRootDepartmentIdPairs);
-
-                    var response = solutionPickerForm.ShowDialog();
-                    if (response == System.Windows.Forms.DialogResult.Cancel)
+                    using (SolutionPickerForm solutionPickerForm = new SolutionPickerForm())
                     {
-                        return PlannerActionStatusEnum.ActionIsCancelledByUser;
+                        List<TenantIdRootDepartmentIdPair> tenantIdRootDepartmentIdPairs = PreferenceStore.AssociatedTenants.ToList();
+                        new SolutionPickerPresenter(solutionPickerForm, tenantIdRootDepartmentIdPairs);
+
+                        var response = solutionPickerForm.ShowDialog();
+                        if (response == System.Windows.Forms.DialogResult.Cancel)
+                        {
+                            return PlannerActionStatusEnum.ActionIsCancelledByUser;
+                        }
                     }
                 }
             }
@@ -154,7 +156,10 @@ namespace Planner.OutlookAddin.Helpers
                     return false;
 
                 default:
-                    new NoPlannerConnection(notPossibleAction).ShowDialog();
+                    using (var noPlannerConnection = new NoPlannerConnection(notPossibleAction))
+                    {
+                        noPlannerConnection.ShowDialog();
+                    }
                     return false;
             }
         }
