@@ -20,5 +20,10 @@ namespace System.ServiceModel.Security
         {
             return new WSTrustChannel(_binding, _remoteAddress, TrustVersion);
         }
+
+        // The channels here hold no connection between calls, so there is nothing to release.
+        public void Abort()
+        {
+        }
     }
 }

@@ -49,9 +49,16 @@ namespace Planner.OutlookAddin.Helpers
                 AppliesTo = new EndpointReference(RelyingParty)
             };
 
-            var channel = channelFactory.CreateChannel();
+            try
+            {
+                var channel = channelFactory.CreateChannel();
 
-            return channel.Issue(rst) as GenericXmlSecurityToken;
+                return channel.Issue(rst) as GenericXmlSecurityToken;
+            }
+            finally
+            {
+                channelFactory.Abort();
+            }
         }
     }
 }
