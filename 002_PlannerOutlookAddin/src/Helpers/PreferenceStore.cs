@@ -69,8 +69,11 @@ namespace Planner.OutlookAddin.Helpers
             BearerToken = null;
             UserId = default;
             LocalizationCultureId = default;
+            CurrentTenantId = default;
             CurrentRootDepartmentId = default;
             ResourceId = null;
+            ResourceName = null;
+            Phone = null;
             AssociatedTenants = null;
             _localizationKeyValue = null;
         }
