@@ -207,6 +207,11 @@ namespace Planner.OutlookAddin.Presenters
                     _dialogHelper.ShowErrorMessage(errorMessage);
                     _addInLogger.WriteError(errorMessage, new Exception("Unprocessable entity"));
                     break;
+
+                default:
+                    _cursorHelper.RemoveWaitingCursor();
+                    _dialogHelper.ShowErrorMessage(LocalizationHelper.Translate("PlannerApi.GlobalError"));
+                    break;
             }
         }
     }
