@@ -46,19 +46,26 @@ namespace Planner.OutlookAddin.Presenters
 
         private async void Initialize()
         {
-            var fetchTask = _taskService.GetTaskById(_taskId);
-            var isNewDateAvailable = _taskService.IsNewStartAndEndTimeAvailableAsync(_taskId, _newStartTime, _newEndTime);
+            try
+            {
+                var fetchTask = _taskService.GetTaskById(_taskId);
+                var isNewDateAvailable = _taskService.IsNewStartAndEndTimeAvailableAsync(_taskId, _newStartTime, _newEndTime);
 
-            _view.ShouldShowWarning = !await isNewDateAvailable;
-            _taskDto = await fetchTask;
+                _view.ShouldShowWarning = !await isNewDateAvailable;
+                _taskDto = await fetchTask;
 
-            _view.OldStartEndTimeText = $"{_taskDto.StartTime:MM-dd-yyyy H:mm} - {_taskDto.EndTime:MM-dd-yyyy H:mm}";
-            _view.NewStartEndTimeText = $"{_newStartTime:MM-dd-yyyy H:mm} - {_newEndTime:MM-dd-yyyy H:mm}";
-            _view.ShouldInformCitizenByLetter = _taskDto.InformCitizenViaLetter;
-            _view.ShouldInformCitizenByEmail = _taskDto.InformCitizenViaEmail;
-            _view.ShouldInformCitizenByTextMessage = _taskDto.InformCitizenViaSms;
-            _view.ShouldInformCaseworkerByEmail = _taskDto.InformCaseworkerViaEmail;
-            _view.ShouldInformCaseworkerByTextMessage = _taskDto.InformCaseworkerViaSms;
+                _view.OldStartEndTimeText = $"{_taskDto.StartTime:MM-dd-yyyy H:mm} - {_taskDto.EndTime:MM-dd-yyyy H:mm}";
+                _view.NewStartEndTimeText = $"{_newStartTime:MM-dd-yyyy H:mm} - {_newEndTime:MM-dd-yyyy H:mm}";
+                _view.ShouldInformCitizenByLetter = _taskDto.InformCitizenViaLetter;
+                _view.ShouldInformCitizenByEmail = _taskDto.InformCitizenViaEmail;
+                _view.ShouldInformCitizenByTextMessage = _taskDto.InformCitizenViaSms;
+                _view.ShouldInformCaseworkerByEmail = _taskDto.InformCaseworkerViaEmail;
+                _view.ShouldInformCaseworkerByTextMessage = _taskDto.InformCaseworkerViaSms;
+            }
+            catch (Exception exception)
+            {
+                HandleException(exception, "PlannerApi.GlobalError");
+            }
         }
 
         private void CancelClicked(object sender, EventArgs e) => _view.CloseForm(DialogResult.Cancel);
