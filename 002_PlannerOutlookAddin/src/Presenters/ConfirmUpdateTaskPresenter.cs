@@ -52,15 +52,23 @@ namespace Planner.OutlookAddin.Presenters
 
             if (_task.TaskFormId == TaskForm.CommonTaskFormId && _hasAnyParticipantsBeenRemoved)
             {
-                var fetchCancelationCauseTypes = _cancelationCauseTypeService.GetAllCancelationCauseTypesForCaseworkerAsync(_task.TaskId);
-
-                if (personStatusIdsWhichHasBeenRemoved.Any())
+                try
                 {
-                    var interivewDeadlines = await _unityInterviewDeadlineService.GetInterviewDeadlinesFullfilledByTaskAsync(_task.TaskId);
-                    _view.ShowInterviewDeadlineWarning = interivewDeadlines.Any(id => personStatusIdsWhichHasBeenRemoved.Contains(id.PersonStatusId));
-                }
+                    var fetchCancelationCauseTypes = _cancelationCauseTypeService.GetAllCancelationCauseTypesForCaseworkerAsync(_task.TaskId);
 
-                _view.CancelationCauses = await fetchCancelationCauseTypes;
+                    if (personStatusIdsWhichHasBeenRemoved.Any())
+                    {
+                        var interivewDeadlines = await _unityInterviewDeadlineService.GetInterviewDeadlinesFullfilledByTaskAsync(_task.TaskId);
+                        _view.ShowInterviewDeadlineWarning = interivewDeadlines.Any(id => personStatusIdsWhichHasBeenRemoved.Contains(id.PersonStatusId));
+                    }
+
+                    _view.CancelationCauses = await fetchCancelationCauseTypes;
+                }
+                catch (Exception exception)
+                {
+                    HandleException(exception, "TaskPresenter.UpdateTaskFailed");
+                    return;
+                }
                 _view.IsCancelationCauseVisible = true;
             }
             else
@@ -77,7 +85,7 @@ namespace Planner.OutlookAddin.Presenters
 
         private void ConfirmClicked(object sender, EventArgs e)
         {
-            if (_hasAnyParticipantsBeenRemoved && _view.ChosenCancelationCause == null)
+            if (_hasAnyParticipantsBeenRemoved && _task.TaskFormId == TaskForm.CommonTaskFormId && _view.ChosenCancelationCause == null)
             {
                 _dialogHelper.ShowErrorMessage("ConfirmTaskUpdate.CancellationCauseRequired");
             }
