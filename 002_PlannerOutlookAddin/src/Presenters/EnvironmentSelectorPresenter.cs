@@ -29,7 +29,7 @@ namespace Planner.OutlookAddin.Presenters
         private void HandleSavePressed(object sender, EventArgs e)
         {
             PreferenceStore.SelectedEnvionmentOption = _environmentSelectorForm.SelectedEnvironmentOption;
-            _settingsHelper.SelectedEnvironment = PreferenceStore.SelectedEnvionmentOption.Name;
+            _settingsHelper.SelectedEnvironment = PreferenceStore.SelectedEnvionmentOption?.Name;
             _environmentSelectorForm.CloseDialog();
         }
 
