@@ -47,15 +47,22 @@ namespace Planner.OutlookAddin.Presenters
 
         public async void HandleSavePressedAsync(object sender, EventArgs e)
         {
-            PreferenceStore.CurrentRootDepartmentId = _view.SelectedSolution.RootDepartmentId;
-            PreferenceStore.CurrentTenantId = _view.SelectedSolution.TenantId;
+            try
+            {
+                PreferenceStore.CurrentRootDepartmentId = _view.SelectedSolution.RootDepartmentId;
+                PreferenceStore.CurrentTenantId = _view.SelectedSolution.TenantId;
 
-            var adfsToken = await _adfsHelper.GetAdfsToken();
-            PreferenceStore.BearerToken = await _authService.GetBearerTokenAsync(adfsToken, PreferenceStore.CurrentRootDepartmentId);
+                var adfsToken = await _adfsHelper.GetAdfsToken();
+                PreferenceStore.BearerToken = await _authService.GetBearerTokenAsync(adfsToken, PreferenceStore.CurrentRootDepartmentId);
 
-            PreferenceStore.SetPreferenceStoreValuesFromUserPreferences(await _userPreferenceService.GetUserPreferences());
+                PreferenceStore.SetPreferenceStoreValuesFromUserPreferences(await _userPreferenceService.GetUserPreferences());
 
-            _view.CloseForm();
+                _view.CloseForm();
+            }
+            catch (Exception exception)
+            {
+                HandleException(exception, "PlannerApi.GlobalError");
+            }
         }
 
         #endregion Methods
