@@ -275,6 +275,7 @@ namespace Planner.OutlookAddin.Presenters
 
                 _taskView.ChosenDepartment = _taskView.Departments.FirstOrDefault(d => d.DepartmentId == taskTemplate.DepartmentID);
 
+                _taskView.IsToButtonEnabled = _taskView.ChosenDepartment != null;
                 _taskView.IsParticipantsFieldEnabled = true;
             }
 
@@ -585,7 +586,7 @@ namespace Planner.OutlookAddin.Presenters
                     }
                     else if (selectedParticipantsText[cursorPosition - 1] == ';')
                     {
-                        int previousSemiColonIndex = selectedParticipantsText.Substring(0, cursorPosition - 2).LastIndexOf(';') + 1;
+                        int previousSemiColonIndex = selectedParticipantsText.Substring(0, Math.Max(0, cursorPosition - 2)).LastIndexOf(';') + 1;
                         int substringLenght = cursorPosition - previousSemiColonIndex - 1;
 
                         DeleteParticipantBetweenSubstringStartAndLenght(selectedParticipantsText, substringStart: previousSemiColonIndex, substringLenght: substringLenght);
@@ -764,7 +765,7 @@ namespace Planner.OutlookAddin.Presenters
                 errorMessage = "CreateMeeting.NoVideoConferenceTypeSelected";
                 return false;
             }
-            else if (_taskView.ChosenVideoConferenceType?.VideoConferenceTypeId == VideoConferenceType.Other)
+            else if (_taskView.ChosenTaskConduct.TaskConductId == TaskConduct.VideoTaskConductId && _taskView.ChosenVideoConferenceType?.VideoConferenceTypeId == VideoConferenceType.Other)
             {
                 if (string.IsNullOrWhiteSpace(_taskView.VideoConferenceMeetingLinkText) || !Uri.IsWellFormedUriString(_taskView.VideoConferenceMeetingLinkText, UriKind.Absolute))
                 {
