@@ -106,10 +106,10 @@ namespace Planner.OutlookAddin.UserControls
             // 
             // InformCaseworkerByTextMessageRadioButtons
             // 
-            this.InformCaseworkerByTextMessageRadioButtons.Location = new System.Drawing.Point(183, 72);
+            this.InformCaseworkerByTextMessageRadioButtons.Location = new System.Drawing.Point(183, 93);
             this.InformCaseworkerByTextMessageRadioButtons.Name = "InformCaseworkerByTextMessageRadioButtons";
             this.InformCaseworkerByTextMessageRadioButtons.Size = new System.Drawing.Size(108, 23);
-            this.InformCaseworkerByTextMessageRadioButtons.TabIndex = 7;
+            this.InformCaseworkerByTextMessageRadioButtons.TabIndex = 9;
             // 
             // InformCitizenByTextMessageRadioButtons
             // 
@@ -120,10 +120,10 @@ namespace Planner.OutlookAddin.UserControls
             // 
             // InformCaseworkerByEmailRadioButtons
             // 
-            this.InformCaseworkerByEmailRadioButtons.Location = new System.Drawing.Point(183, 93);
+            this.InformCaseworkerByEmailRadioButtons.Location = new System.Drawing.Point(183, 72);
             this.InformCaseworkerByEmailRadioButtons.Name = "InformCaseworkerByEmailRadioButtons";
             this.InformCaseworkerByEmailRadioButtons.Size = new System.Drawing.Size(108, 23);
-            this.InformCaseworkerByEmailRadioButtons.TabIndex = 9;
+            this.InformCaseworkerByEmailRadioButtons.TabIndex = 7;
             // 
             // CommunicationSelectorUserControl
             // 
