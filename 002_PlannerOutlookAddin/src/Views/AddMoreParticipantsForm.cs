@@ -39,6 +39,10 @@ namespace Planner.OutlookAddin.Views
         /// Null until the first search result is set.
         /// </summary>
         private List<Participant> _currentSearchResults;
+        /// <summary>
+        /// Shared regular font for the search result rows, created on first use.
+        /// </summary>
+        private Font _regularItemFont;
         private IContainer components;
         private Label SearchTypeLabel;
         private Planner.OutlookAddin.ExtenderProviders.LocalizationExtenderProvider localizationExtenderProvider1;
@@ -158,7 +162,7 @@ namespace Planner.OutlookAddin.Views
                             var item = new ListViewItem(v.Name);
                             // The designer gives the list view a bold font, so each item is reset
                             // to regular.
-                            item.Font = new Font(item.Font, FontStyle.Regular);
+                            item.Font = _regularItemFont ?? (_regularItemFont = new Font(item.Font, FontStyle.Regular));
                             return item;
                         }).ToArray());
                     }));
@@ -313,7 +317,7 @@ namespace Planner.OutlookAddin.Views
                 if (selectedParticipantsText[currentSelectionStartPoint - 1] == ';')
                 {
                     int substringStartPointWithoutSpace = selectedParticipantsText
-                        .Substring(0, currentSelectionStartPoint - 2)
+                        .Substring(0, Math.Max(0, currentSelectionStartPoint - 2))
                         .LastIndexOf(';') + 1;
                     int substringLengtWithoutSpace = currentSelectionStartPoint - 1 - substringStartPointWithoutSpace;
 
@@ -346,6 +350,9 @@ namespace Planner.OutlookAddin.Views
                 int substringEndPoint = selectedParticipantsText.IndexOf(';', currentSelectionStartPoint);
 
                 DeleteParticipantBetweenSubstringStartAndEnd(selectedParticipantsText, substringStartPointWithoutSpace, substringEndPoint - substringStartPointWithoutSpace);
+                // The Delete key still reaches the text box, so the caret goes to the end where it
+                // removes nothing.
+                SelectedParticipantsField.SelectionStart = SelectedParticipantsField.Text.Length;
             }
         }
 
@@ -416,6 +423,10 @@ namespace Planner.OutlookAddin.Views
             if (disposing && (components != null))
             {
                 components.Dispose();
+            }
+            if (disposing && _regularItemFont != null)
+            {
+                _regularItemFont.Dispose();
             }
             base.Dispose(disposing);
         }
