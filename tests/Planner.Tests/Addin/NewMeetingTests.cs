@@ -61,6 +61,7 @@ namespace Planner.Tests.Addin
                 var calendar = (Outlook.Folder)addIn.Application.Session.GetDefaultFolder(Outlook.OlDefaultFolders.olFolderCalendar);
                 int[] lists = null;
                 var templates = 0;
+                var toButtonEnabled = false;
 
                 var script = Run<TaskForm>(form =>
                 {
@@ -68,6 +69,7 @@ namespace Planner.Tests.Addin
                     lists = On(form, () => new[] { form.TaskForms.Count, form.Departments.Count, form.TaskTypes.Count, form.TaskConducts.Count, form.VideoConferenceTypes.Count });
                     templates = On(form, () => Find<ComboBox>(form, "TemplateDropDown").Items.Count - 1); // after the drop-down's standard item
                     FillFromTemplate(form, 211);
+                    toButtonEnabled = On(form, () => Find<Button>(form, "ToButton").Enabled); // the template chose the department
                     ClickToClose(form, "CreateButton");
                 });
                 new Ribbon().NewMeetingButton_Click(null, EventArgs.Empty);
@@ -75,6 +77,7 @@ namespace Planner.Tests.Addin
 
                 Assert.Equal(new[] { 2, 2, 3, 4, 4 }, lists);
                 Assert.Equal(2, templates);
+                Assert.True(toButtonEnabled);
                 var appointment = calendar.Items.Cast<Outlook.AppointmentItem>().Single(a => a.Start == DateTime.Today.AddDays(211).AddHours(10));
                 Assert.Equal("Job interview", appointment.Subject);
                 var task = GetTask(_fixture.Client, appointment.Body);
@@ -161,7 +164,13 @@ namespace Planner.Tests.Addin
                         form.ChosenVideoConferenceType = form.VideoConferenceTypes.Single(v => v.VideoConferenceTypeId == Planner.Domain.Constants.VideoConferenceType.Other);
                         form.VideoConferenceMeetingLinkText = "no link";
                     });
-                    CreateAndAnswer(form, () => form.VideoConferenceMeetingLinkText = "https://video.example/room", DialogResult.No);
+                    // The link belongs to video meetings only
+                    CreateAndAnswer(form, () => form.ChosenTaskConduct = form.TaskConducts.Single(c => c.TaskConductId == Planner.Domain.Constants.TaskConduct.PersonalTaskConductId), DialogResult.No);
+                    CreateAndAnswer(form, () =>
+                    {
+                        form.ChosenTaskConduct = form.TaskConducts.Single(c => c.TaskConductId == Planner.Domain.Constants.TaskConduct.VideoTaskConductId);
+                        form.VideoConferenceMeetingLinkText = "https://video.example/room";
+                    }, DialogResult.No);
 
                     form.BeginInvoke(new Action(form.Close));
                     messages.Add(Answer(DialogResult.Yes));
@@ -173,7 +182,7 @@ namespace Planner.Tests.Addin
                 {
                     "CreateMeeting.StartDateBeforeDateTimeNow", "CreateMeeting.EndDateTimeBeforeStartDateTime", "CreateMeeting.NoTaskTypeSelected",
                     "CreateMeeting.NoDepartmentSelected", "CreateMeeting.NoValidPhoneNumberProvided", "CreateMeeting.InvalidMeetingLink",
-                    "CreateMeeting.WarningNoParticipants", "CreateMeeting.AreYouSureYouWantToClose"
+                    "CreateMeeting.WarningNoParticipants", "CreateMeeting.WarningNoParticipants", "CreateMeeting.AreYouSureYouWantToClose"
                 }.Select(k => k.Translate()), messages);
             }
         }

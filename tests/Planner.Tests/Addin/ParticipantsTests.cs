@@ -173,6 +173,8 @@ namespace Planner.Tests.Addin
                     Press(Keys.Back, t => t.IndexOf(';', t.IndexOf("Lars")) + 1); // right after an entry's ';'
                     Press(Keys.Back, t => t.IndexOf("Mette") + 2); // inside an entry
                     Press(Keys.Delete, t => 0);
+                    Do(form, () => field.Text = ";");
+                    Press(Keys.Back, t => 1); // right after a ';' that begins the text
 
                     Do(form, () =>
                     {
@@ -187,13 +189,14 @@ namespace Planner.Tests.Addin
                 new Ribbon().NewMeetingButton_Click(null, EventArgs.Empty);
                 script();
 
-                Assert.Equal(3, texts.Count);
+                Assert.Equal(4, texts.Count);
                 Assert.DoesNotContain("Lars", texts[0]);
                 Assert.Contains("Karen", texts[0]);
                 Assert.Contains("Mette", texts[0]);
                 Assert.Contains("Karen", texts[1]);
                 Assert.DoesNotContain("Mette", texts[1]);
                 Assert.Equal(string.Empty, texts[2].Trim());
+                Assert.Equal(string.Empty, texts[3]);
                 // The participants list went with the text: no participants left
                 Assert.Equal("CreateMeeting.WarningNoParticipants".Translate(), warning);
             }

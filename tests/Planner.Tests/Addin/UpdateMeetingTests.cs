@@ -4,6 +4,7 @@ using System.Linq;
 using System.Windows.Forms;
 using Planner.OutlookAddin;
 using Planner.OutlookAddin.Helpers;
+using Planner.OutlookAddin.UserControls;
 using Planner.OutlookAddin.Views;
 using Planner.Domain.DTO;
 using Planner.Domain.DTO.Person;
@@ -56,7 +57,14 @@ namespace Planner.Tests.Addin
 
                 var confirm = FormDriver.WaitFor<ConfirmTaskActionForm>();
                 causeShown = On(confirm, () => confirm.IsCancelationCauseVisible);
-                Do(confirm, () => confirm.ShouldInformCitizenByEmail = true);
+                Do(confirm, () =>
+                {
+                    confirm.ShouldInformCitizenByEmail = true;
+                    // Yes in the row that the caseworker e-mail label names, as the user answers it
+                    var selector = Find<CommunicationSelectorUserControl>(confirm, "CommuncationUserControl");
+                    var label = selector.Controls.OfType<Label>().Single(l => l.Text == "Communication.InformCaseworkersByEmail".Translate());
+                    selector.Controls.OfType<YesNoRadioButtons>().Single(row => row.Top <= label.Top && label.Top < row.Bottom).SelectedValue = true;
+                });
                 Click(confirm, "ConfirmButton");
 
                 var move = FormDriver.WaitFor<MoveTaskForm>(3); // the add-in's own save of the appointment is no move
@@ -75,6 +83,7 @@ namespace Planner.Tests.Addin
             Assert.Equal("Updated 301", task.Title);
             Assert.Equal(newEnd, task.EndTime);
             Assert.True(task.InformCitizenViaEmail);
+            Assert.True(task.InformCaseworkerViaEmail);
             Assert.Equal(newEnd, meeting.Appointment.End);
             Assert.False(moveShown);
         }
@@ -145,6 +154,33 @@ namespace Planner.Tests.Addin
             Assert.Equal("ConfirmTaskUpdate.CancellationCauseRequired".Translate(), noCause);
             Assert.True(FormDriver.WaitUntil(() => meeting.Stored().Persons.Count == 1));
             Assert.Equal(ExistingMeeting.Lars, meeting.Stored().Persons.Single().PersonStatusId);
+        }
+
+        [Fact]
+        public void A8_UpdateRules_RemovedCitizenOfIndividualMeeting_ConfirmsWithoutCause()
+        {
+            var addIn = AddinSession.SignIn("anna@company.example");
+            var meeting = ExistingMeeting.Reserve(_fixture.Client, addIn, 307, 9, TaskFormIds.IndividualTaskFormId, ExistingMeeting.Karen);
+            bool causeShown = true;
+
+            var script = Run<TaskForm>(form =>
+            {
+                WaitFilled(form, "Existing 307");
+                var participants = Find<TextBox>(form, "ParticipantsTextBox");
+                Do(form, () => participants.SelectionStart = participants.Text.IndexOf(';') + 1);
+                Key(participants, Keys.Back);
+                Until(form, () => !participants.Text.Contains("Karen"), "Karen removed");
+                Click(form, "UpdateButton");
+
+                var confirm = FormDriver.WaitFor<ConfirmTaskActionForm>();
+                causeShown = On(confirm, () => confirm.IsCancelationCauseVisible);
+                ClickToClose(confirm, "ConfirmButton");
+            });
+            new Ribbon().OpenMeetingButton_Click(null, EventArgs.Empty);
+            script();
+
+            Assert.False(causeShown);
+            Assert.True(FormDriver.WaitUntil(() => meeting.Stored().Persons.Count == 0));
         }
 
         [Fact]

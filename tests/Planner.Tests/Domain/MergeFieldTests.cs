@@ -89,6 +89,7 @@ namespace Planner.Tests.Domain
 
             Assert.Equal("2 timer ", MergeFields.TaskSeriesDurationMergeField.GetFormattedValue(Meeting(120), CommunicationShipmentTypeEnum.Email));
             Assert.Equal("1 time ", MergeFields.TaskSeriesDurationMergeField.GetFormattedValue(Meeting(60), CommunicationShipmentTypeEnum.Email));
+            Assert.Equal("1 time 30 min ", MergeFields.TaskSeriesDurationMergeField.GetFormattedValue(Meeting(90), CommunicationShipmentTypeEnum.Email));
             Assert.Equal("", MergeFields.TaskSeriesDurationMergeField.GetFormattedValue(Meeting(0), CommunicationShipmentTypeEnum.Email));
             Assert.Equal("ingen lokaler tilknyttet", MergeFields.MeetingRoomsMergeField.GetFormattedValue(new TaskMergeDto { HardwareResources = new HardwareResourceMergeDto[0] }, CommunicationShipmentTypeEnum.Email));
         }
