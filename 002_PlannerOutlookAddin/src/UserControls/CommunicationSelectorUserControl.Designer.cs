@@ -29,10 +29,10 @@ namespace Planner.OutlookAddin.UserControls
         {
             this.InformCitizenByLetterLabel = new System.Windows.Forms.Label();
             this.localizationExtenderProvider1 = new Planner.OutlookAddin.ExtenderProviders.LocalizationExtenderProvider();
-            this.label1 = new System.Windows.Forms.Label();
-            this.label2 = new System.Windows.Forms.Label();
-            this.label3 = new System.Windows.Forms.Label();
-            this.label4 = new System.Windows.Forms.Label();
+            this.InformCitizenByEmailLabel = new System.Windows.Forms.Label();
+            this.InformCaseworkerByEmailLabel = new System.Windows.Forms.Label();
+            this.InformCitizenByTextMessageLabel = new System.Windows.Forms.Label();
+            this.InformCaseworkerByTextMessageLabel = new System.Windows.Forms.Label();
             this.InformCitizenByLetterRadioButtons = new Planner.OutlookAddin.UserControls.YesNoRadioButtons();
             this.InformCitizenByEmailRadioButtons = new Planner.OutlookAddin.UserControls.YesNoRadioButtons();
             this.InformCaseworkerByTextMessageRadioButtons = new Planner.OutlookAddin.UserControls.YesNoRadioButtons();
@@ -50,45 +50,45 @@ namespace Planner.OutlookAddin.UserControls
             this.InformCitizenByLetterLabel.TabIndex = 0;
             this.InformCitizenByLetterLabel.Text = "Informér borger/e via brev";
             // 
-            // label1
+            // InformCitizenByEmailLabel
             // 
-            this.label1.AutoSize = true;
-            this.localizationExtenderProvider1.SetLocalizationKey(this.label1, "Communication.InformCitizenByEmail");
-            this.label1.Location = new System.Drawing.Point(3, 31);
-            this.label1.Name = "label1";
-            this.label1.Size = new System.Drawing.Size(130, 13);
-            this.label1.TabIndex = 2;
-            this.label1.Text = "Informér borger/e via brev";
+            this.InformCitizenByEmailLabel.AutoSize = true;
+            this.localizationExtenderProvider1.SetLocalizationKey(this.InformCitizenByEmailLabel, "Communication.InformCitizenByEmail");
+            this.InformCitizenByEmailLabel.Location = new System.Drawing.Point(3, 31);
+            this.InformCitizenByEmailLabel.Name = "InformCitizenByEmailLabel";
+            this.InformCitizenByEmailLabel.Size = new System.Drawing.Size(130, 13);
+            this.InformCitizenByEmailLabel.TabIndex = 2;
+            this.InformCitizenByEmailLabel.Text = "Informér borger/e via brev";
             // 
-            // label2
+            // InformCaseworkerByEmailLabel
             // 
-            this.label2.AutoSize = true;
-            this.localizationExtenderProvider1.SetLocalizationKey(this.label2, "Communication.InformCaseworkersByEmail");
-            this.label2.Location = new System.Drawing.Point(3, 77);
-            this.label2.Name = "label2";
-            this.label2.Size = new System.Drawing.Size(140, 13);
-            this.label2.TabIndex = 6;
-            this.label2.Text = "Inform caseworkers by email";
+            this.InformCaseworkerByEmailLabel.AutoSize = true;
+            this.localizationExtenderProvider1.SetLocalizationKey(this.InformCaseworkerByEmailLabel, "Communication.InformCaseworkersByEmail");
+            this.InformCaseworkerByEmailLabel.Location = new System.Drawing.Point(3, 77);
+            this.InformCaseworkerByEmailLabel.Name = "InformCaseworkerByEmailLabel";
+            this.InformCaseworkerByEmailLabel.Size = new System.Drawing.Size(140, 13);
+            this.InformCaseworkerByEmailLabel.TabIndex = 6;
+            this.InformCaseworkerByEmailLabel.Text = "Inform caseworkers by email";
             // 
-            // label3
+            // InformCitizenByTextMessageLabel
             // 
-            this.label3.AutoSize = true;
-            this.localizationExtenderProvider1.SetLocalizationKey(this.label3, "Communication.InformCitizenByTextMessage");
-            this.label3.Location = new System.Drawing.Point(3, 54);
-            this.label3.Name = "label3";
-            this.label3.Size = new System.Drawing.Size(159, 13);
-            this.label3.TabIndex = 4;
-            this.label3.Text = "Inform citizen(s) by text message";
+            this.InformCitizenByTextMessageLabel.AutoSize = true;
+            this.localizationExtenderProvider1.SetLocalizationKey(this.InformCitizenByTextMessageLabel, "Communication.InformCitizenByTextMessage");
+            this.InformCitizenByTextMessageLabel.Location = new System.Drawing.Point(3, 54);
+            this.InformCitizenByTextMessageLabel.Name = "InformCitizenByTextMessageLabel";
+            this.InformCitizenByTextMessageLabel.Size = new System.Drawing.Size(159, 13);
+            this.InformCitizenByTextMessageLabel.TabIndex = 4;
+            this.InformCitizenByTextMessageLabel.Text = "Inform citizen(s) by text message";
             // 
-            // label4
+            // InformCaseworkerByTextMessageLabel
             // 
-            this.label4.AutoSize = true;
-            this.localizationExtenderProvider1.SetLocalizationKey(this.label4, "Communication.InformCaseworkerByTextMessage");
-            this.label4.Location = new System.Drawing.Point(3, 98);
-            this.label4.Name = "label4";
-            this.label4.Size = new System.Drawing.Size(184, 13);
-            this.label4.TabIndex = 8;
-            this.label4.Text = "Inform caseworker(s) by text message";
+            this.InformCaseworkerByTextMessageLabel.AutoSize = true;
+            this.localizationExtenderProvider1.SetLocalizationKey(this.InformCaseworkerByTextMessageLabel, "Communication.InformCaseworkerByTextMessage");
+            this.InformCaseworkerByTextMessageLabel.Location = new System.Drawing.Point(3, 98);
+            this.InformCaseworkerByTextMessageLabel.Name = "InformCaseworkerByTextMessageLabel";
+            this.InformCaseworkerByTextMessageLabel.Size = new System.Drawing.Size(184, 13);
+            this.InformCaseworkerByTextMessageLabel.TabIndex = 8;
+            this.InformCaseworkerByTextMessageLabel.Text = "Inform caseworker(s) by text message";
             // 
             // InformCitizenByLetterRadioButtons
             // 
@@ -130,13 +130,13 @@ namespace Planner.OutlookAddin.UserControls
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.Controls.Add(this.InformCaseworkerByEmailRadioButtons);
-            this.Controls.Add(this.label4);
+            this.Controls.Add(this.InformCaseworkerByTextMessageLabel);
             this.Controls.Add(this.InformCaseworkerByTextMessageRadioButtons);
-            this.Controls.Add(this.label2);
+            this.Controls.Add(this.InformCaseworkerByEmailLabel);
             this.Controls.Add(this.InformCitizenByTextMessageRadioButtons);
-            this.Controls.Add(this.label3);
+            this.Controls.Add(this.InformCitizenByTextMessageLabel);
             this.Controls.Add(this.InformCitizenByEmailRadioButtons);
-            this.Controls.Add(this.label1);
+            this.Controls.Add(this.InformCitizenByEmailLabel);
             this.Controls.Add(this.InformCitizenByLetterRadioButtons);
             this.Controls.Add(this.InformCitizenByLetterLabel);
             this.Name = "CommunicationSelectorUserControl";
@@ -152,12 +152,12 @@ namespace Planner.OutlookAddin.UserControls
         private System.Windows.Forms.Label InformCitizenByLetterLabel;
         private YesNoRadioButtons InformCitizenByLetterRadioButtons;
         private YesNoRadioButtons InformCitizenByEmailRadioButtons;
-        private System.Windows.Forms.Label label1;
+        private System.Windows.Forms.Label InformCitizenByEmailLabel;
         private YesNoRadioButtons InformCaseworkerByTextMessageRadioButtons;
-        private System.Windows.Forms.Label label2;
+        private System.Windows.Forms.Label InformCaseworkerByEmailLabel;
         private YesNoRadioButtons InformCitizenByTextMessageRadioButtons;
-        private System.Windows.Forms.Label label3;
+        private System.Windows.Forms.Label InformCitizenByTextMessageLabel;
         private YesNoRadioButtons InformCaseworkerByEmailRadioButtons;
-        private System.Windows.Forms.Label label4;
+        private System.Windows.Forms.Label InformCaseworkerByTextMessageLabel;
     }
 }
