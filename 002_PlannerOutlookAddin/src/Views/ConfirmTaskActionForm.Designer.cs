@@ -36,26 +36,26 @@ namespace Planner.OutlookAddin.Views
 			this.CancelButton = new System.Windows.Forms.Button();
 			this.ConfirmButton = new System.Windows.Forms.Button();
 			this.InterviewDeadlineWarning = new System.Windows.Forms.Label();
-			this.flowLayoutPanel1 = new System.Windows.Forms.FlowLayoutPanel();
+			this.ContentFlowLayoutPanel = new System.Windows.Forms.FlowLayoutPanel();
 			this.CancelationCausePanel = new System.Windows.Forms.Panel();
 			this.CancelationCauseDropDown = new DropDownListCombobox();
 			this.CancelationCauseLabel = new System.Windows.Forms.Label();
-			this.panel3 = new System.Windows.Forms.Panel();
+			this.NotePanel = new System.Windows.Forms.Panel();
 			this.NoteTextBox = new System.Windows.Forms.TextBox();
-			this.label2 = new System.Windows.Forms.Label();
+			this.AddNoteLabel = new System.Windows.Forms.Label();
 			this.CommuncationUserControl = new Planner.OutlookAddin.UserControls.CommunicationSelectorUserControl();
-			this.panel1 = new System.Windows.Forms.Panel();
+			this.ButtonsPanel = new System.Windows.Forms.Panel();
 			this.LocalizationProvider = new ExtenderProviders.LocalizationExtenderProvider();
-			this.flowLayoutPanel1.SuspendLayout();
+			this.ContentFlowLayoutPanel.SuspendLayout();
 			this.CancelationCausePanel.SuspendLayout();
-			this.panel3.SuspendLayout();
-			this.panel1.SuspendLayout();
+			this.NotePanel.SuspendLayout();
+			this.ButtonsPanel.SuspendLayout();
 			this.SuspendLayout();
 			// 
 			// HeaderLabel
 			// 
 			this.HeaderLabel.AutoSize = true;
-			this.flowLayoutPanel1.SetFlowBreak(this.HeaderLabel, true);
+			this.ContentFlowLayoutPanel.SetFlowBreak(this.HeaderLabel, true);
 			this.HeaderLabel.Font = new System.Drawing.Font("Microsoft Sans Serif", 12F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
 			this.LocalizationProvider.SetLocalizationKey(this.HeaderLabel, "CancelTaskForm.Header");
 			this.HeaderLabel.Location = new System.Drawing.Point(13, 10);
@@ -89,7 +89,7 @@ namespace Planner.OutlookAddin.Views
 			// InterviewDeadlineWarning
 			// 
 			this.InterviewDeadlineWarning.AutoSize = true;
-			this.flowLayoutPanel1.SetFlowBreak(this.InterviewDeadlineWarning, true);
+			this.ContentFlowLayoutPanel.SetFlowBreak(this.InterviewDeadlineWarning, true);
 			this.LocalizationProvider.SetLocalizationKey(this.InterviewDeadlineWarning, "CancelTaskForm.InterviewDeadlineWarning");
 			this.InterviewDeadlineWarning.Location = new System.Drawing.Point(13, 33);
 			this.InterviewDeadlineWarning.Margin = new System.Windows.Forms.Padding(3);
@@ -99,20 +99,20 @@ namespace Planner.OutlookAddin.Views
 			this.InterviewDeadlineWarning.TabIndex = 8;
 			this.InterviewDeadlineWarning.Text = "CancelTaskForm.InterviewDeadlineWarning";
 			// 
-			// flowLayoutPanel1
+			// ContentFlowLayoutPanel
 			// 
-			this.flowLayoutPanel1.Controls.Add(this.HeaderLabel);
-			this.flowLayoutPanel1.Controls.Add(this.InterviewDeadlineWarning);
-			this.flowLayoutPanel1.Controls.Add(this.CancelationCausePanel);
-			this.flowLayoutPanel1.Controls.Add(this.panel3);
-			this.flowLayoutPanel1.Controls.Add(this.CommuncationUserControl);
-			this.flowLayoutPanel1.Controls.Add(this.panel1);
-			this.flowLayoutPanel1.Dock = System.Windows.Forms.DockStyle.Fill;
-			this.flowLayoutPanel1.Location = new System.Drawing.Point(0, 0);
-			this.flowLayoutPanel1.Name = "flowLayoutPanel1";
-			this.flowLayoutPanel1.Padding = new System.Windows.Forms.Padding(10);
-			this.flowLayoutPanel1.Size = new System.Drawing.Size(434, 411);
-			this.flowLayoutPanel1.TabIndex = 9;
+			this.ContentFlowLayoutPanel.Controls.Add(this.HeaderLabel);
+			this.ContentFlowLayoutPanel.Controls.Add(this.InterviewDeadlineWarning);
+			this.ContentFlowLayoutPanel.Controls.Add(this.CancelationCausePanel);
+			this.ContentFlowLayoutPanel.Controls.Add(this.NotePanel);
+			this.ContentFlowLayoutPanel.Controls.Add(this.CommuncationUserControl);
+			this.ContentFlowLayoutPanel.Controls.Add(this.ButtonsPanel);
+			this.ContentFlowLayoutPanel.Dock = System.Windows.Forms.DockStyle.Fill;
+			this.ContentFlowLayoutPanel.Location = new System.Drawing.Point(0, 0);
+			this.ContentFlowLayoutPanel.Name = "ContentFlowLayoutPanel";
+			this.ContentFlowLayoutPanel.Padding = new System.Windows.Forms.Padding(10);
+			this.ContentFlowLayoutPanel.Size = new System.Drawing.Size(434, 411);
+			this.ContentFlowLayoutPanel.TabIndex = 9;
 			// 
 			// CancelationCausePanel
 			// 
@@ -150,14 +150,14 @@ namespace Planner.OutlookAddin.Views
 			this.CancelationCauseLabel.TabIndex = 3;
 			this.CancelationCauseLabel.Text = "ConfirmTaskForm.CancellationCause";
 			// 
-			// panel3
+			// NotePanel
 			// 
-			this.panel3.Controls.Add(this.NoteTextBox);
-			this.panel3.Controls.Add(this.label2);
-			this.panel3.Location = new System.Drawing.Point(13, 94);
-			this.panel3.Name = "panel3";
-			this.panel3.Size = new System.Drawing.Size(407, 121);
-			this.panel3.TabIndex = 13;
+			this.NotePanel.Controls.Add(this.NoteTextBox);
+			this.NotePanel.Controls.Add(this.AddNoteLabel);
+			this.NotePanel.Location = new System.Drawing.Point(13, 94);
+			this.NotePanel.Name = "NotePanel";
+			this.NotePanel.Size = new System.Drawing.Size(407, 121);
+			this.NotePanel.TabIndex = 13;
 			// 
 			// NoteTextBox
 			// 
@@ -167,19 +167,19 @@ namespace Planner.OutlookAddin.Views
 			this.NoteTextBox.Size = new System.Drawing.Size(299, 100);
 			this.NoteTextBox.TabIndex = 5;
 			// 
-			// label2
+			// AddNoteLabel
 			// 
-			this.LocalizationProvider.SetLocalizationKey(this.label2, "CancelTaskForm.AddNote");
-			this.label2.Location = new System.Drawing.Point(1, 17);
-			this.label2.Margin = new System.Windows.Forms.Padding(3, 5, 3, 0);
-			this.label2.Name = "label2";
-			this.label2.Size = new System.Drawing.Size(90, 26);
-			this.label2.TabIndex = 4;
-			this.label2.Text = "CancelTaskForm.AddNote";
+			this.LocalizationProvider.SetLocalizationKey(this.AddNoteLabel, "CancelTaskForm.AddNote");
+			this.AddNoteLabel.Location = new System.Drawing.Point(1, 17);
+			this.AddNoteLabel.Margin = new System.Windows.Forms.Padding(3, 5, 3, 0);
+			this.AddNoteLabel.Name = "AddNoteLabel";
+			this.AddNoteLabel.Size = new System.Drawing.Size(90, 26);
+			this.AddNoteLabel.TabIndex = 4;
+			this.AddNoteLabel.Text = "CancelTaskForm.AddNote";
 			// 
 			// CommuncationUserControl
 			// 
-			this.flowLayoutPanel1.SetFlowBreak(this.CommuncationUserControl, true);
+			this.ContentFlowLayoutPanel.SetFlowBreak(this.CommuncationUserControl, true);
 			this.CommuncationUserControl.IsDisabled = false;
 			this.CommuncationUserControl.Location = new System.Drawing.Point(13, 221);
 			this.CommuncationUserControl.Name = "CommuncationUserControl";
@@ -191,15 +191,15 @@ namespace Planner.OutlookAddin.Views
 			this.CommuncationUserControl.Size = new System.Drawing.Size(385, 122);
 			this.CommuncationUserControl.TabIndex = 5;
 			// 
-			// panel1
+			// ButtonsPanel
 			// 
-			this.panel1.Controls.Add(this.ConfirmButton);
-			this.panel1.Controls.Add(this.CancelButton);
-			this.flowLayoutPanel1.SetFlowBreak(this.panel1, true);
-			this.panel1.Location = new System.Drawing.Point(13, 349);
-			this.panel1.Name = "panel1";
-			this.panel1.Size = new System.Drawing.Size(407, 29);
-			this.panel1.TabIndex = 10;
+			this.ButtonsPanel.Controls.Add(this.ConfirmButton);
+			this.ButtonsPanel.Controls.Add(this.CancelButton);
+			this.ContentFlowLayoutPanel.SetFlowBreak(this.ButtonsPanel, true);
+			this.ButtonsPanel.Location = new System.Drawing.Point(13, 349);
+			this.ButtonsPanel.Name = "ButtonsPanel";
+			this.ButtonsPanel.Size = new System.Drawing.Size(407, 29);
+			this.ButtonsPanel.TabIndex = 10;
 			// 
 			// ConfirmTaskActionForm
 			// 
@@ -209,19 +209,19 @@ namespace Planner.OutlookAddin.Views
 			this.AutoSizeMode = System.Windows.Forms.AutoSizeMode.GrowOnly;
 			this.BackColor = System.Drawing.SystemColors.Window;
 			this.ClientSize = new System.Drawing.Size(434, 411);
-			this.Controls.Add(this.flowLayoutPanel1);
+			this.Controls.Add(this.ContentFlowLayoutPanel);
 			this.Icon = ((System.Drawing.Icon)(resources.GetObject("$this.Icon")));
 			this.LocalizationProvider.SetLocalizationKey(this, "ConfirmTaskActionView.Header");
 			this.MinimumSize = new System.Drawing.Size(450, 450);
 			this.Name = "ConfirmTaskActionForm";
 			this.Text = "ConfirmTaskActionView.Header";
-			this.flowLayoutPanel1.ResumeLayout(false);
-			this.flowLayoutPanel1.PerformLayout();
+			this.ContentFlowLayoutPanel.ResumeLayout(false);
+			this.ContentFlowLayoutPanel.PerformLayout();
 			this.CancelationCausePanel.ResumeLayout(false);
 			this.CancelationCausePanel.PerformLayout();
-			this.panel3.ResumeLayout(false);
-			this.panel3.PerformLayout();
-			this.panel1.ResumeLayout(false);
+			this.NotePanel.ResumeLayout(false);
+			this.NotePanel.PerformLayout();
+			this.ButtonsPanel.ResumeLayout(false);
 			this.ResumeLayout(false);
 
 		}
@@ -233,14 +233,14 @@ namespace Planner.OutlookAddin.Views
 		private System.Windows.Forms.Button CancelButton;
 		private System.Windows.Forms.Button ConfirmButton;
 		private System.Windows.Forms.Label InterviewDeadlineWarning;
-		private System.Windows.Forms.FlowLayoutPanel flowLayoutPanel1;
-		private System.Windows.Forms.Panel panel1;
+		private System.Windows.Forms.FlowLayoutPanel ContentFlowLayoutPanel;
+		private System.Windows.Forms.Panel ButtonsPanel;
 		private ExtenderProviders.LocalizationExtenderProvider LocalizationProvider;
 		private System.Windows.Forms.Panel CancelationCausePanel;
 		private DropDownListCombobox CancelationCauseDropDown;
 		private System.Windows.Forms.Label CancelationCauseLabel;
-		private System.Windows.Forms.Panel panel3;
+		private System.Windows.Forms.Panel NotePanel;
 		private System.Windows.Forms.TextBox NoteTextBox;
-		private System.Windows.Forms.Label label2;
+		private System.Windows.Forms.Label AddNoteLabel;
 	}
 }

@@ -29,31 +29,31 @@ namespace Planner.OutlookAddin.Views
 		private void InitializeComponent()
 		{
 			this.HeaderLabel = new System.Windows.Forms.Label();
-			this.flowLayoutPanel1 = new System.Windows.Forms.FlowLayoutPanel();
+			this.ContentFlowLayoutPanel = new System.Windows.Forms.FlowLayoutPanel();
 			this.TimePanel = new System.Windows.Forms.Panel();
 			this.OldStartEndTimeLabel = new System.Windows.Forms.Label();
 			this.OldStartEndTimeValueLabel = new System.Windows.Forms.Label();
 			this.NewStartEndTimeLabel = new System.Windows.Forms.Label();
 			this.NewStartEndTimeValueLabel = new System.Windows.Forms.Label();
 			this.NewTimeNotAvailableWarning = new System.Windows.Forms.Label();
-			this.panel3 = new System.Windows.Forms.Panel();
+			this.NotePanel = new System.Windows.Forms.Panel();
 			this.NoteTextBox = new System.Windows.Forms.TextBox();
-			this.label2 = new System.Windows.Forms.Label();
+			this.AddNoteLabel = new System.Windows.Forms.Label();
 			this.CommuncationUserControl = new Planner.OutlookAddin.UserControls.CommunicationSelectorUserControl();
-			this.panel1 = new System.Windows.Forms.Panel();
+			this.ButtonsPanel = new System.Windows.Forms.Panel();
 			this.MoveButton = new System.Windows.Forms.Button();
 			this.CancelDialogButton = new System.Windows.Forms.Button();
 			this.LocalizationProvider = new ExtenderProviders.LocalizationExtenderProvider();
-			this.flowLayoutPanel1.SuspendLayout();
+			this.ContentFlowLayoutPanel.SuspendLayout();
 			this.TimePanel.SuspendLayout();
-			this.panel3.SuspendLayout();
-			this.panel1.SuspendLayout();
+			this.NotePanel.SuspendLayout();
+			this.ButtonsPanel.SuspendLayout();
 			this.SuspendLayout();
 			// 
 			// HeaderLabel
 			// 
 			this.HeaderLabel.AutoSize = true;
-			this.flowLayoutPanel1.SetFlowBreak(this.HeaderLabel, true);
+			this.ContentFlowLayoutPanel.SetFlowBreak(this.HeaderLabel, true);
 			this.HeaderLabel.Font = new System.Drawing.Font("Microsoft Sans Serif", 12F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
 			this.LocalizationProvider.SetLocalizationKey(this.HeaderLabel, "MoveTaskForm.Header");
 			this.HeaderLabel.Location = new System.Drawing.Point(13, 10);
@@ -68,7 +68,7 @@ namespace Planner.OutlookAddin.Views
 			this.TimePanel.Controls.Add(this.OldStartEndTimeValueLabel);
 			this.TimePanel.Controls.Add(this.NewStartEndTimeLabel);
 			this.TimePanel.Controls.Add(this.NewStartEndTimeValueLabel);
-			this.flowLayoutPanel1.SetFlowBreak(this.TimePanel, true);
+			this.ContentFlowLayoutPanel.SetFlowBreak(this.TimePanel, true);
 			this.TimePanel.Location = new System.Drawing.Point(13, 33);
 			this.TimePanel.Name = "TimePanel";
 			this.TimePanel.Size = new System.Drawing.Size(408, 46);
@@ -111,7 +111,7 @@ namespace Planner.OutlookAddin.Views
 			// NewTimeNotAvailableWarning
 			// 
 			this.NewTimeNotAvailableWarning.AutoSize = true;
-			this.flowLayoutPanel1.SetFlowBreak(this.NewTimeNotAvailableWarning, true);
+			this.ContentFlowLayoutPanel.SetFlowBreak(this.NewTimeNotAvailableWarning, true);
 			this.NewTimeNotAvailableWarning.ForeColor = System.Drawing.Color.DarkRed;
 			this.LocalizationProvider.SetLocalizationKey(this.NewTimeNotAvailableWarning, "MoveTaskForm.NewTimeNotAvailableWarning");
 			this.NewTimeNotAvailableWarning.Location = new System.Drawing.Point(13, 85);
@@ -123,14 +123,14 @@ namespace Planner.OutlookAddin.Views
 			this.NewTimeNotAvailableWarning.Text = "MoveTaskForm.NewTimeNotAvailableWarning";
 			this.NewTimeNotAvailableWarning.Visible = false;
 			// 
-			// panel3
+			// NotePanel
 			// 
-			this.panel3.Controls.Add(this.NoteTextBox);
-			this.panel3.Controls.Add(this.label2);
-			this.panel3.Location = new System.Drawing.Point(13, 104);
-			this.panel3.Name = "panel3";
-			this.panel3.Size = new System.Drawing.Size(407, 121);
-			this.panel3.TabIndex = 3;
+			this.NotePanel.Controls.Add(this.NoteTextBox);
+			this.NotePanel.Controls.Add(this.AddNoteLabel);
+			this.NotePanel.Location = new System.Drawing.Point(13, 104);
+			this.NotePanel.Name = "NotePanel";
+			this.NotePanel.Size = new System.Drawing.Size(407, 121);
+			this.NotePanel.TabIndex = 3;
 			// 
 			// NoteTextBox
 			// 
@@ -140,19 +140,19 @@ namespace Planner.OutlookAddin.Views
 			this.NoteTextBox.Size = new System.Drawing.Size(299, 100);
 			this.NoteTextBox.TabIndex = 5;
 			// 
-			// label2
+			// AddNoteLabel
 			// 
-			this.LocalizationProvider.SetLocalizationKey(this.label2, "CancelTaskForm.AddNote");
-			this.label2.Location = new System.Drawing.Point(1, 17);
-			this.label2.Margin = new System.Windows.Forms.Padding(3, 5, 3, 0);
-			this.label2.Name = "label2";
-			this.label2.Size = new System.Drawing.Size(90, 26);
-			this.label2.TabIndex = 4;
-			this.label2.Text = "CancelTaskForm.AddNote";
+			this.LocalizationProvider.SetLocalizationKey(this.AddNoteLabel, "CancelTaskForm.AddNote");
+			this.AddNoteLabel.Location = new System.Drawing.Point(1, 17);
+			this.AddNoteLabel.Margin = new System.Windows.Forms.Padding(3, 5, 3, 0);
+			this.AddNoteLabel.Name = "AddNoteLabel";
+			this.AddNoteLabel.Size = new System.Drawing.Size(90, 26);
+			this.AddNoteLabel.TabIndex = 4;
+			this.AddNoteLabel.Text = "CancelTaskForm.AddNote";
 			// 
 			// CommuncationUserControl
 			// 
-			this.flowLayoutPanel1.SetFlowBreak(this.CommuncationUserControl, true);
+			this.ContentFlowLayoutPanel.SetFlowBreak(this.CommuncationUserControl, true);
 			this.CommuncationUserControl.IsDisabled = false;
 			this.CommuncationUserControl.Location = new System.Drawing.Point(13, 231);
 			this.CommuncationUserControl.Name = "CommuncationUserControl";
@@ -164,15 +164,15 @@ namespace Planner.OutlookAddin.Views
 			this.CommuncationUserControl.Size = new System.Drawing.Size(385, 122);
 			this.CommuncationUserControl.TabIndex = 6;
 			// 
-			// panel1
+			// ButtonsPanel
 			// 
-			this.panel1.Controls.Add(this.MoveButton);
-			this.panel1.Controls.Add(this.CancelDialogButton);
-			this.flowLayoutPanel1.SetFlowBreak(this.panel1, true);
-			this.panel1.Location = new System.Drawing.Point(13, 359);
-			this.panel1.Name = "panel1";
-			this.panel1.Size = new System.Drawing.Size(407, 29);
-			this.panel1.TabIndex = 7;
+			this.ButtonsPanel.Controls.Add(this.MoveButton);
+			this.ButtonsPanel.Controls.Add(this.CancelDialogButton);
+			this.ContentFlowLayoutPanel.SetFlowBreak(this.ButtonsPanel, true);
+			this.ButtonsPanel.Location = new System.Drawing.Point(13, 359);
+			this.ButtonsPanel.Name = "ButtonsPanel";
+			this.ButtonsPanel.Size = new System.Drawing.Size(407, 29);
+			this.ButtonsPanel.TabIndex = 7;
 			// 
 			// MoveButton
 			// 
@@ -196,20 +196,20 @@ namespace Planner.OutlookAddin.Views
 			this.CancelDialogButton.UseVisualStyleBackColor = true;
 			this.CancelDialogButton.Click += new System.EventHandler(this.CancelButton_Click);
 			// 
-			// flowLayoutPanel1
+			// ContentFlowLayoutPanel
 			// 
-			this.flowLayoutPanel1.Controls.Add(this.HeaderLabel);
-			this.flowLayoutPanel1.Controls.Add(this.TimePanel);
-			this.flowLayoutPanel1.Controls.Add(this.NewTimeNotAvailableWarning);
-			this.flowLayoutPanel1.Controls.Add(this.panel3);
-			this.flowLayoutPanel1.Controls.Add(this.CommuncationUserControl);
-			this.flowLayoutPanel1.Controls.Add(this.panel1);
-			this.flowLayoutPanel1.Dock = System.Windows.Forms.DockStyle.Fill;
-			this.flowLayoutPanel1.Location = new System.Drawing.Point(0, 0);
-			this.flowLayoutPanel1.Name = "flowLayoutPanel1";
-			this.flowLayoutPanel1.Padding = new System.Windows.Forms.Padding(10);
-			this.flowLayoutPanel1.Size = new System.Drawing.Size(434, 411);
-			this.flowLayoutPanel1.TabIndex = 9;
+			this.ContentFlowLayoutPanel.Controls.Add(this.HeaderLabel);
+			this.ContentFlowLayoutPanel.Controls.Add(this.TimePanel);
+			this.ContentFlowLayoutPanel.Controls.Add(this.NewTimeNotAvailableWarning);
+			this.ContentFlowLayoutPanel.Controls.Add(this.NotePanel);
+			this.ContentFlowLayoutPanel.Controls.Add(this.CommuncationUserControl);
+			this.ContentFlowLayoutPanel.Controls.Add(this.ButtonsPanel);
+			this.ContentFlowLayoutPanel.Dock = System.Windows.Forms.DockStyle.Fill;
+			this.ContentFlowLayoutPanel.Location = new System.Drawing.Point(0, 0);
+			this.ContentFlowLayoutPanel.Name = "ContentFlowLayoutPanel";
+			this.ContentFlowLayoutPanel.Padding = new System.Windows.Forms.Padding(10);
+			this.ContentFlowLayoutPanel.Size = new System.Drawing.Size(434, 411);
+			this.ContentFlowLayoutPanel.TabIndex = 9;
 			// 
 			// MoveTaskForm
 			// 
@@ -219,19 +219,19 @@ namespace Planner.OutlookAddin.Views
 			this.AutoSizeMode = System.Windows.Forms.AutoSizeMode.GrowOnly;
 			this.BackColor = System.Drawing.SystemColors.Window;
 			this.ClientSize = new System.Drawing.Size(434, 411);
-			this.Controls.Add(this.flowLayoutPanel1);
+			this.Controls.Add(this.ContentFlowLayoutPanel);
 			this.LocalizationProvider.SetLocalizationKey(this, "MoveTaskForm.Header");
 			this.MinimumSize = new System.Drawing.Size(450, 450);
 			this.Name = "MoveTaskForm";
 			this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
 			this.Text = "MoveTaskForm.Header";
-			this.flowLayoutPanel1.ResumeLayout(false);
-			this.flowLayoutPanel1.PerformLayout();
+			this.ContentFlowLayoutPanel.ResumeLayout(false);
+			this.ContentFlowLayoutPanel.PerformLayout();
 			this.TimePanel.ResumeLayout(false);
 			this.TimePanel.PerformLayout();
-			this.panel3.ResumeLayout(false);
-			this.panel3.PerformLayout();
-			this.panel1.ResumeLayout(false);
+			this.NotePanel.ResumeLayout(false);
+			this.NotePanel.PerformLayout();
+			this.ButtonsPanel.ResumeLayout(false);
 			this.ResumeLayout(false);
 
 		}
@@ -239,18 +239,18 @@ namespace Planner.OutlookAddin.Views
 		#endregion
 
 		private System.Windows.Forms.Label HeaderLabel;
-		private System.Windows.Forms.FlowLayoutPanel flowLayoutPanel1;
+		private System.Windows.Forms.FlowLayoutPanel ContentFlowLayoutPanel;
 		private System.Windows.Forms.Panel TimePanel;
 		private System.Windows.Forms.Label OldStartEndTimeLabel;
 		private System.Windows.Forms.Label OldStartEndTimeValueLabel;
 		private System.Windows.Forms.Label NewStartEndTimeLabel;
 		private System.Windows.Forms.Label NewStartEndTimeValueLabel;
 		private System.Windows.Forms.Label NewTimeNotAvailableWarning;
-		private System.Windows.Forms.Panel panel3;
+		private System.Windows.Forms.Panel NotePanel;
 		private System.Windows.Forms.TextBox NoteTextBox;
-		private System.Windows.Forms.Label label2;
+		private System.Windows.Forms.Label AddNoteLabel;
 		private UserControls.CommunicationSelectorUserControl CommuncationUserControl;
-		private System.Windows.Forms.Panel panel1;
+		private System.Windows.Forms.Panel ButtonsPanel;
 		private System.Windows.Forms.Button MoveButton;
 		private System.Windows.Forms.Button CancelDialogButton;
 		private ExtenderProviders.LocalizationExtenderProvider LocalizationProvider;

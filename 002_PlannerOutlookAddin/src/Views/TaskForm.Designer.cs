@@ -30,7 +30,7 @@ namespace Planner.OutlookAddin.Views
 		/// </summary>
 		private void InitializeComponent()
 		{
-			this.flowLayoutPanel1 = new System.Windows.Forms.FlowLayoutPanel();
+			this.ContentFlowLayoutPanel = new System.Windows.Forms.FlowLayoutPanel();
 			this.TemplateLabel = new System.Windows.Forms.Label();
 			this.TemplateDropDown = new Planner.OutlookAddin.Controls.DropDownListCombobox();
 			this.TitleLabel = new System.Windows.Forms.Label();
@@ -77,7 +77,7 @@ namespace Planner.OutlookAddin.Views
 			this.DescriptionPanel = new System.Windows.Forms.Panel();
 			this.ButtonsPanel = new System.Windows.Forms.Panel();
 			this.LocalizationProvider = new ExtenderProviders.LocalizationExtenderProvider();
-			this.flowLayoutPanel1.SuspendLayout();
+			this.ContentFlowLayoutPanel.SuspendLayout();
 			this.TemplatePanel.SuspendLayout();
 			this.FieldsPanel.SuspendLayout();
 			this.PhoneConductPanel.SuspendLayout();
@@ -563,25 +563,25 @@ namespace Planner.OutlookAddin.Views
 			this.ButtonsPanel.Size = new System.Drawing.Size(490, 30);
 			this.ButtonsPanel.TabIndex = 7;
 			// 
-			// flowLayoutPanel1
+			// ContentFlowLayoutPanel
 			// 
-			this.flowLayoutPanel1.AutoScroll = true;
-			this.flowLayoutPanel1.Controls.Add(this.TemplatePanel);
-			this.flowLayoutPanel1.Controls.Add(this.FieldsPanel);
-			this.flowLayoutPanel1.Controls.Add(this.PhoneConductPanel);
-			this.flowLayoutPanel1.Controls.Add(this.VideoConductPanel);
-			this.flowLayoutPanel1.Controls.Add(this.ParticipantsPanel);
-			this.flowLayoutPanel1.Controls.Add(this.HardwareResourcesPanel);
-			this.flowLayoutPanel1.Controls.Add(this.DescriptionPanel);
-			this.flowLayoutPanel1.Controls.Add(this.ButtonsPanel);
-			this.flowLayoutPanel1.Dock = System.Windows.Forms.DockStyle.Fill;
-			this.flowLayoutPanel1.FlowDirection = System.Windows.Forms.FlowDirection.TopDown;
-			this.flowLayoutPanel1.Location = new System.Drawing.Point(0, 0);
-			this.flowLayoutPanel1.Name = "flowLayoutPanel1";
-			this.flowLayoutPanel1.Padding = new System.Windows.Forms.Padding(10);
-			this.flowLayoutPanel1.Size = new System.Drawing.Size(524, 761);
-			this.flowLayoutPanel1.TabIndex = 0;
-			this.flowLayoutPanel1.WrapContents = false;
+			this.ContentFlowLayoutPanel.AutoScroll = true;
+			this.ContentFlowLayoutPanel.Controls.Add(this.TemplatePanel);
+			this.ContentFlowLayoutPanel.Controls.Add(this.FieldsPanel);
+			this.ContentFlowLayoutPanel.Controls.Add(this.PhoneConductPanel);
+			this.ContentFlowLayoutPanel.Controls.Add(this.VideoConductPanel);
+			this.ContentFlowLayoutPanel.Controls.Add(this.ParticipantsPanel);
+			this.ContentFlowLayoutPanel.Controls.Add(this.HardwareResourcesPanel);
+			this.ContentFlowLayoutPanel.Controls.Add(this.DescriptionPanel);
+			this.ContentFlowLayoutPanel.Controls.Add(this.ButtonsPanel);
+			this.ContentFlowLayoutPanel.Dock = System.Windows.Forms.DockStyle.Fill;
+			this.ContentFlowLayoutPanel.FlowDirection = System.Windows.Forms.FlowDirection.TopDown;
+			this.ContentFlowLayoutPanel.Location = new System.Drawing.Point(0, 0);
+			this.ContentFlowLayoutPanel.Name = "ContentFlowLayoutPanel";
+			this.ContentFlowLayoutPanel.Padding = new System.Windows.Forms.Padding(10);
+			this.ContentFlowLayoutPanel.Size = new System.Drawing.Size(524, 761);
+			this.ContentFlowLayoutPanel.TabIndex = 0;
+			this.ContentFlowLayoutPanel.WrapContents = false;
 			// 
 			// TaskForm
 			// 
@@ -589,15 +589,15 @@ namespace Planner.OutlookAddin.Views
 			this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
 			this.BackColor = System.Drawing.SystemColors.Window;
 			this.ClientSize = new System.Drawing.Size(524, 761);
-			this.Controls.Add(this.flowLayoutPanel1);
+			this.Controls.Add(this.ContentFlowLayoutPanel);
 			this.LocalizationProvider.SetLocalizationKey(this, "TaskView.CreateHeader");
 			this.MinimumSize = new System.Drawing.Size(540, 400);
 			this.Name = "TaskForm";
 			this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
 			this.Text = "TaskView.CreateHeader";
 			this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.TaskForm_FormClosing);
-			this.flowLayoutPanel1.ResumeLayout(false);
-			this.flowLayoutPanel1.PerformLayout();
+			this.ContentFlowLayoutPanel.ResumeLayout(false);
+			this.ContentFlowLayoutPanel.PerformLayout();
 			this.TemplatePanel.ResumeLayout(false);
 			this.TemplatePanel.PerformLayout();
 			this.FieldsPanel.ResumeLayout(false);
@@ -620,7 +620,7 @@ namespace Planner.OutlookAddin.Views
 
 		#endregion
 
-		private System.Windows.Forms.FlowLayoutPanel flowLayoutPanel1;
+		private System.Windows.Forms.FlowLayoutPanel ContentFlowLayoutPanel;
 		private ExtenderProviders.LocalizationExtenderProvider LocalizationProvider;
 		private System.Windows.Forms.Label TemplateLabel;
 		private DropDownListCombobox TemplateDropDown;
