@@ -33,7 +33,7 @@ namespace Planner.OutlookAddin.ApiServices
             }
             catch (System.Exception exception)
             {
-                _addInLogger.WriteError($"Could not connect to planner", exception);
+                _addInLogger.WriteError("Could not connect to planner", exception);
                 return false;
             }
         }

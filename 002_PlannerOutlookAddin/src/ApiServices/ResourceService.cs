@@ -46,7 +46,7 @@ namespace Planner.OutlookAddin.ApiServices
 
         public async Task<string> GetResourcePhoneNumberAsync(Guid resourceId, Guid departmentId)
         {
-            var response = HttpClient.GetAsync(string.Format($"resource/{resourceId}/Phone?departmentId={departmentId}")).ConfigureAwait(false).GetAwaiter().GetResult();
+            var response = HttpClient.GetAsync($"resource/{resourceId}/Phone?departmentId={departmentId}").ConfigureAwait(false).GetAwaiter().GetResult();
             return await ApiServiceHelper.HandleHttpResponseAsync<string>(response);
         }
     }

@@ -15,7 +15,7 @@ namespace Planner.OutlookAddin.ApiServices
 
         public async Task<GetSelectorItemsResponse<Guid>> GetAllTaskTypesForRootDepartmentIdAsync()
         {
-            var response = HttpClient.GetAsync(string.Format("selectors/task-types")).ConfigureAwait(false).GetAwaiter().GetResult();
+            var response = HttpClient.GetAsync("selectors/task-types").ConfigureAwait(false).GetAwaiter().GetResult();
 
             return await ApiServiceHelper.HandleHttpResponseAsync<GetSelectorItemsResponse<Guid>>(response);
         }
