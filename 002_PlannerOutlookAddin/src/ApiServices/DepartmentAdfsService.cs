@@ -22,8 +22,7 @@ namespace Planner.OutlookAddin.ApiServices
                 }
                 var response = await result.Content.ReadAsStringAsync().ConfigureAwait(false);
 
-                var adfsToken = response.Replace("\"", "");
-                return adfsToken;
+                return response.Replace("\"", "");
             }
         }
     }

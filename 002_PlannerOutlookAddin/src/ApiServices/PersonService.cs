@@ -30,15 +30,13 @@ namespace Planner.OutlookAddin.ApiServices
         public async Task<HttpResponseMessage> CreatePersonByEmail(PersonByEmailRequest request)
         {
             var content = ApiServiceHelper.GetHttpJsonContent(request);
-            var result = HttpClient.PostAsync($"Person/CreatePersonByEmail", content).ConfigureAwait(false).GetAwaiter().GetResult();
-            return result;
+            return HttpClient.PostAsync("Person/CreatePersonByEmail", content).ConfigureAwait(false).GetAwaiter().GetResult();
         }
 
         public async Task<HttpResponseMessage> UpdatePersonName(UpdatePersonNameRequest request)
         {
             var content = ApiServiceHelper.GetHttpJsonContent(request);
-            var result = HttpClient.PostAsync($"Person/UpdatePersonName", content).ConfigureAwait(false).GetAwaiter().GetResult();
-            return result;
+            return HttpClient.PostAsync("Person/UpdatePersonName", content).ConfigureAwait(false).GetAwaiter().GetResult();
         }
     }
 }

@@ -103,8 +103,7 @@ namespace Planner.OutlookAddin.Helpers
             for (var counter = 0; counter < globalAppointmentId.Length / 2; counter++)
             {
                 var textSegment = globalAppointmentId.Substring(counter * 2, 2);
-                var value = byte.Parse(textSegment, NumberStyles.AllowHexSpecifier);
-                bytes[counter] = value;
+                bytes[counter] = byte.Parse(textSegment, NumberStyles.AllowHexSpecifier);
             }
 
             return Convert.ToBase64String(bytes);

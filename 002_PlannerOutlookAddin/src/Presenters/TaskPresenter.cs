@@ -246,8 +246,6 @@ namespace Planner.OutlookAddin.Presenters
 
         public async void StartTimeOrEndTimeValueChanged(object sender, EventArgs e)
         {
-            var startDateTime = _taskView.StartDateTime;
-            var endDateTime = _taskView.EndDateTime;
             _hasFormChanged = true;
             await GetAvailableHardwareResources();
         }
@@ -807,12 +805,7 @@ namespace Planner.OutlookAddin.Presenters
 
         private async Task GetAvailableHardwareResources()
         {
-            if (_taskView.ChosenDepartment != null)
-            {
-                DateTime startDateTime = _taskView.StartDateTime;
-                DateTime endDateTime = _taskView.EndDateTime;
-            }
-            else
+            if (_taskView.ChosenDepartment == null)
             {
                 return;
             }
@@ -894,7 +887,7 @@ namespace Planner.OutlookAddin.Presenters
 
             if (_currentTask.VideoConferenceTypeId != null)
             {
-                _taskView.ChosenVideoConferenceType = _taskView.VideoConferenceTypes.First(vct => vct.VideoConferenceTypeId == (Guid)_currentTask.VideoConferenceTypeId);
+                _taskView.ChosenVideoConferenceType = _taskView.VideoConferenceTypes.First(vct => vct.VideoConferenceTypeId == _currentTask.VideoConferenceTypeId);
                 _taskView.VideoConferenceMeetingLinkText = !string.IsNullOrWhiteSpace(_currentTask.VideoConferenceLink) ? _currentTask.VideoConferenceLink : string.Empty;
             }
             else
