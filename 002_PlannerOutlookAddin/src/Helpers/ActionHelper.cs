@@ -145,9 +145,9 @@ namespace Planner.OutlookAddin.Helpers
 
         public async Task<bool> IsItPossibleToDoPlannerAction()
         {
-            var notPossibleAction = await GetPlannerActionStatusAsync();
+            var plannerActionStatus = await GetPlannerActionStatusAsync();
 
-            switch (notPossibleAction)
+            switch (plannerActionStatus)
             {
                 case PlannerActionStatusEnum.PlannerActionIsPossible:
                     return true;
@@ -156,7 +156,7 @@ namespace Planner.OutlookAddin.Helpers
                     return false;
 
                 default:
-                    using (var noPlannerConnection = new NoPlannerConnection(notPossibleAction))
+                    using (var noPlannerConnection = new NoPlannerConnection(plannerActionStatus))
                     {
                         noPlannerConnection.ShowDialog();
                     }

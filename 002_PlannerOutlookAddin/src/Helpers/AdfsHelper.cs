@@ -26,13 +26,13 @@ namespace Planner.OutlookAddin.Helpers
 
         public async Task<GenericXmlSecurityToken> GetAdfsToken()
         {
-            var currentUserEmail = _outlookHelper.GetCurrentEmailSuffix();
+            var currentUserEmailSuffix = _outlookHelper.GetCurrentEmailSuffix();
 
-            var adfsAuthenticationUrl = await _departmentAdfsService.GetAdfsAuthenticationUrlAsync(currentUserEmail);
+            var adfsAuthenticationUrl = await _departmentAdfsService.GetAdfsAuthenticationUrlAsync(currentUserEmailSuffix);
 
             if (adfsAuthenticationUrl == null)
             {
-                throw new Exception($"The current user email {currentUserEmail} does not have ADFS setup in WFP");
+                throw new Exception($"The current user email {currentUserEmailSuffix} does not have ADFS setup in WFP");
             }
 
             var endpointAddress = new EndpointAddress(new Uri(adfsAuthenticationUrl));

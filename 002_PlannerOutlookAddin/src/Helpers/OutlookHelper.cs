@@ -12,7 +12,7 @@ namespace Planner.OutlookAddin.Helpers
     {
         private readonly Regex _taskIdRegex = new Regex("(?i)(TaskId=)([0-9A-Fa-f]{8}[-][0-9A-Fa-f]{4}[-][0-9A-Fa-f]{4}[-][0-9A-Fa-f]{4}[-][0-9A-Fa-f]{12})", RegexOptions.IgnoreCase | RegexOptions.Compiled);
 
-        private static readonly HashSet<string> InternalEmails = new HashSet<string>
+        private static readonly HashSet<string> InternalEmailDomains = new HashSet<string>
         {
             "company-hq.example",
             "company.example",
@@ -23,7 +23,7 @@ namespace Planner.OutlookAddin.Helpers
 
         public bool IsCurrentEmailInternal()
         {
-            return InternalEmails.Contains(GetCurrentEmailSuffix());
+            return InternalEmailDomains.Contains(GetCurrentEmailSuffix());
         }
 
         public string GetCurrentEmailSuffix()

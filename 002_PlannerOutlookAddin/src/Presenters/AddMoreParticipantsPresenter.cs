@@ -41,12 +41,12 @@ namespace Planner.OutlookAddin.Presenters
 
         public async Task InitializeData()
         {
-            var defaultSelector =
+            var serviceProvider =
                 await _departmentService.GetNearestServiceProviderAsync(_view.DepartmentId);
 
-            var taskTypes = await _taskPersonStatusLinkRoleTypeService.GetTaskPersonStatusLinkRoleTypes(defaultSelector);
+            var roleTypes = await _taskPersonStatusLinkRoleTypeService.GetTaskPersonStatusLinkRoleTypes(serviceProvider);
 
-            _view.RoleTypes = taskTypes.Items.Select(roleType =>
+            _view.RoleTypes = roleTypes.Items.Select(roleType =>
                     new TaskPersonStatusLinkRoleTypeDisplayObject()
                     {
                         Name = LocalizationHelper.Translate(roleType.Label),

@@ -321,7 +321,7 @@ namespace Planner.OutlookAddin.Views
                         .LastIndexOf(';') + 1;
                     int substringLengtWithoutSpace = currentSelectionStartPoint - 1 - substringStartPointWithoutSpace;
 
-                    DeleteParticipantBetweenSubstringStartAndEnd(selectedParticipantsText, substringStartPointWithoutSpace,
+                    DeleteParticipantBetweenSubstringStartAndLength(selectedParticipantsText, substringStartPointWithoutSpace,
                         substringLengtWithoutSpace);
                 }
                 else
@@ -337,7 +337,7 @@ namespace Planner.OutlookAddin.Views
 
                         int substringEndPoint = selectedParticipantsText.IndexOf(';', currentSelectionStartPoint);
 
-                        DeleteParticipantBetweenSubstringStartAndEnd(selectedParticipantsText, substringStartPointWithoutSpace,
+                        DeleteParticipantBetweenSubstringStartAndLength(selectedParticipantsText, substringStartPointWithoutSpace,
                             substringEndPoint - substringStartPointWithoutSpace);
                     }
                 }
@@ -349,7 +349,7 @@ namespace Planner.OutlookAddin.Views
                     .LastIndexOf(';') + 1;
                 int substringEndPoint = selectedParticipantsText.IndexOf(';', currentSelectionStartPoint);
 
-                DeleteParticipantBetweenSubstringStartAndEnd(selectedParticipantsText, substringStartPointWithoutSpace, substringEndPoint - substringStartPointWithoutSpace);
+                DeleteParticipantBetweenSubstringStartAndLength(selectedParticipantsText, substringStartPointWithoutSpace, substringEndPoint - substringStartPointWithoutSpace);
                 // The Delete key still reaches the text box, so the caret goes to the end where it
                 // removes nothing.
                 SelectedParticipantsField.SelectionStart = SelectedParticipantsField.Text.Length;
@@ -380,18 +380,18 @@ namespace Planner.OutlookAddin.Views
         }
 
         /// <summary>
-        /// substringEnd is used as a length, not an end index. Remove takes one more character to
-        /// drop the entry's ';', and the space after it stays.
+        /// Remove takes one more character than the length to drop the entry's ';', and the space
+        /// after it stays.
         /// </summary>
-        private void DeleteParticipantBetweenSubstringStartAndEnd(string selectedParticipantsText, int substringStart, int substringEnd)
+        private void DeleteParticipantBetweenSubstringStartAndLength(string selectedParticipantsText, int substringStart, int substringLength)
         {
-            var substring = selectedParticipantsText.Substring(substringStart, substringEnd).Trim();
+            var substring = selectedParticipantsText.Substring(substringStart, substringLength).Trim();
 
             // Removes every participant whose DisplayValue equals the trimmed entry, so duplicates
             // go together.
             SelectedParticipants.RemoveAll(sp => sp.DisplayValue == substring);
 
-            SelectedParticipantsField.Text = selectedParticipantsText.Remove(substringStart, substringEnd + 1);
+            SelectedParticipantsField.Text = selectedParticipantsText.Remove(substringStart, substringLength + 1);
         }
 
         private void UserByEmailRadioButton_CheckedChanged(object sender, EventArgs e)
