@@ -32,6 +32,20 @@ namespace Planner.Tests.Addin
             Until(form, () => form.Title == title && !taskType.Enabled, "form filled from the task");
         }
 
+        /// <summary>
+        /// Removes Karen, the first participant, with Backspace after her ';', presses Update and returns the confirm dialog.
+        /// </summary>
+        private static ConfirmTaskActionForm RemoveKarenAndUpdate(TaskForm form, string title)
+        {
+            WaitFilled(form, title);
+            var participants = Find<TextBox>(form, "ParticipantsTextBox");
+            Do(form, () => participants.SelectionStart = participants.Text.IndexOf(';') + 1);
+            Key(participants, Keys.Back);
+            Until(form, () => !participants.Text.Contains("Karen"), "Karen removed");
+            Click(form, "UpdateButton");
+            return FormDriver.WaitFor<ConfirmTaskActionForm>();
+        }
+
         [Fact]
         public void A8_OpenMeeting_FilledFromTask_ChangeConfirmedUpdatesTaskAndAppointment()
         {
@@ -130,14 +144,7 @@ namespace Planner.Tests.Addin
 
             var script = Run<TaskForm>(form =>
             {
-                WaitFilled(form, "Existing 306");
-                var participants = Find<TextBox>(form, "ParticipantsTextBox");
-                Do(form, () => participants.SelectionStart = participants.Text.IndexOf(';') + 1);
-                Key(participants, Keys.Back);
-                Until(form, () => !participants.Text.Contains("Karen"), "Karen removed");
-                Click(form, "UpdateButton");
-
-                var confirm = FormDriver.WaitFor<ConfirmTaskActionForm>();
+                var confirm = RemoveKarenAndUpdate(form, "Existing 306");
                 Until(confirm, () => confirm.CancelationCauses.Count > 0, "causes loaded");
                 causeShown = On(confirm, () => confirm.IsCancelationCauseVisible);
                 deadlineWarning = On(confirm, () => confirm.ShowInterviewDeadlineWarning);
@@ -165,14 +172,7 @@ namespace Planner.Tests.Addin
 
             var script = Run<TaskForm>(form =>
             {
-                WaitFilled(form, "Existing 307");
-                var participants = Find<TextBox>(form, "ParticipantsTextBox");
-                Do(form, () => participants.SelectionStart = participants.Text.IndexOf(';') + 1);
-                Key(participants, Keys.Back);
-                Until(form, () => !participants.Text.Contains("Karen"), "Karen removed");
-                Click(form, "UpdateButton");
-
-                var confirm = FormDriver.WaitFor<ConfirmTaskActionForm>();
+                var confirm = RemoveKarenAndUpdate(form, "Existing 307");
                 causeShown = On(confirm, () => confirm.IsCancelationCauseVisible);
                 ClickToClose(confirm, "ConfirmButton");
             });
