@@ -903,7 +903,7 @@ public static class MergeFields
         new("MødeKonsulentBeskrivelse",
             "Kommentarfeltet på den ansvarlige konsulent",
             MergeFieldGroupEnum.SenderInformationFields,
-            data => data.Department?.Description,
+            data => data.SenderResource?.Description,
             ExampleValue: "Specialiseret i langtidsledige"
         );
 

@@ -38,6 +38,8 @@ namespace Planner.Tests.Domain
             var address = new AddressMergeDto { StreetName = "Main Street", BuildingIdentifier = "4", FloorIdentifier = "2", SuiteIdentifier = "th", ZipCode = "8000", City = "Aarhus" };
             Assert.Equal("Main Street 4, 2 th, 8000 Aarhus", address.GetFullAddress());
             Assert.Equal("45 min ", MergeFields.TaskSeriesDurationMergeField.GetFormattedValue(task, CommunicationShipmentTypeEnum.Email));
+            var sender = new SenderMergeDto { Department = new DepartmentMergeDto { Description = "Head office" }, SenderResource = new SenderResourceMergeDto { Description = "Long-term unemployed" } };
+            Assert.Equal("Long-term unemployed", MergeFields.MeetingConsultantDescriptionMergeField.GetFormattedValue(sender, CommunicationShipmentTypeEnum.Email));
         }
 
         [Fact]

@@ -12,5 +12,6 @@ namespace Planner.Domain.MergeFields.MergeDtos
 		public string Initials { get; set; }
 		public string PhoneNumber { get; set; }
 		public string WebexLink { get; set; }
+		public string Description { get; set; }
 	}
 }
